@@ -1,0 +1,71 @@
+namespace ScaleExpertCommon.BusinessEntities
+{
+    using System.Data.SqlTypes;
+
+    /// <summary>
+    /// Text entity; NAME is copied as is and DEF_FONT only when it is not null.
+    /// </summary>
+    public class CText
+    {
+        protected int _textID;
+        protected string _name = string.Empty;
+        protected string _def_Font = string.Empty;
+
+        public CText()
+        {
+        }
+
+        public CText(ScaleExpertCommon.Data.ScaleDataSet.T_TEXTRow row)
+        {
+            this._textID = row.NUM;
+            this._name = row.NAME;
+            if (!row.IsDEF_FONTNull())
+            {
+                this._def_Font = row.DEF_FONT;
+            }
+        }
+
+        public int TextID
+        {
+            get
+            {
+                return this._textID;
+            }
+            set
+            {
+                this._textID = value;
+            }
+        }
+
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+
+        /// <summary>
+        /// An empty font reads back as null; assigning null makes the next get throw.
+        /// </summary>
+        public string def_Font
+        {
+            get
+            {
+                if (this._def_Font.Length > 0)
+                {
+                    return this._def_Font;
+                }
+                return null;
+            }
+            set
+            {
+                this._def_Font = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace ScaleExpertCommon.SyncData
+{
+    public delegate void EventDelegate();
+}
