@@ -1,0 +1,25 @@
+#!/bin/bash
+# Installs what is missing (Debian packages), builds the solution, makes the database anew and runs the tests.
+# Prints the closing line "N passed, N failed"; exits non-zero when a step or a test fails.
+set -e
+cd "$(dirname "$0")"
+PKGS="mono-complete mono-4.0-service firebird3.0-server firebird3.0-utils xvfb imagemagick python3-pyftpdlib python3-aiosmtpd"
+MISSING=$(for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
+if [ -n "$MISSING" ]; then
+    apt-get update
+    DEBIAN_FRONTEND=noninteractive apt-get install -y $MISSING
+fi
+dotnet build ScaleExpert.sln
+bash db/setup.sh create
+RUNNER=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+set +e
+export MONO_IOMAP=all
+mono "$RUNNER" tests/bin/Debug/ScaleExpert.Tests.dll -xml /tmp/scale-expert-tests.xml
+RC=$?
+set -e
+python3 - <<'PY'
+import xml.etree.ElementTree as ET
+a = ET.parse('/tmp/scale-expert-tests.xml').getroot().find('assembly')
+print(f"{a.get('passed')} passed, {int(a.get('failed')) + int(a.get('errors', '0'))} failed, {a.get('skipped')} skipped")
+PY
+exit $RC
