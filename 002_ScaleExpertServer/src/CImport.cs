@@ -888,8 +888,8 @@ namespace Scale_Expert_Server
                 // Deletion files are processed before full article files, in the order of this
                 // initializer.
                 var inputs = new Dictionary<CImportQuareVo.FileType, IEnumerable<string>> {
-                    { CImportQuareVo.FileType.delItems, Directory.GetFiles(Properties.Settings.Default.ImportFolder, "del_item*.txt") },
-                    { CImportQuareVo.FileType.fullImport, Directory.GetFiles(Properties.Settings.Default.ImportFolder, "Article*.txt") },
+                    { CImportQuareVo.FileType.DELETE, Directory.GetFiles(Properties.Settings.Default.ImportFolder, "del_item*.txt") },
+                    { CImportQuareVo.FileType.ITEMS, Directory.GetFiles(Properties.Settings.Default.ImportFolder, "Article*.txt") },
                 };
                 foreach (var input in inputs)
                 {
@@ -1664,10 +1664,10 @@ namespace Scale_Expert_Server
                 // ingredient texts, then SENDBASIC.
                 var linesSource = new Dictionary<CImportSENDBASIC_MAGNUM.FileType, List<string>>
                 {
-                    { CImportSENDBASIC_MAGNUM.FileType.UsualPLU,    Directory.GetFiles(Properties.Settings.Default.ImportFolder, "ITEM_SENDBASIC*.001").ToList() },
-                    { CImportSENDBASIC_MAGNUM.FileType.Weight,      Directory.GetFiles(Properties.Settings.Default.ImportFolder, "ITEM_CONTAINER_*.001").ToList() },
-                    { CImportSENDBASIC_MAGNUM.FileType.Ingredients, Directory.GetFiles(Properties.Settings.Default.ImportFolder, "TEXTBASIC_SENDBASIC_*.001").ToList() },
-                    { CImportSENDBASIC_MAGNUM.FileType.SendBasic,   Directory.GetFiles(Properties.Settings.Default.ImportFolder, "SENDBASIC_*.001").ToList() }
+                    { CImportSENDBASIC_MAGNUM.FileType.ITEMS,       Directory.GetFiles(Properties.Settings.Default.ImportFolder, "ITEM_SENDBASIC*.001").ToList() },
+                    { CImportSENDBASIC_MAGNUM.FileType.CONTAINERS,  Directory.GetFiles(Properties.Settings.Default.ImportFolder, "ITEM_CONTAINER_*.001").ToList() },
+                    { CImportSENDBASIC_MAGNUM.FileType.TEXTS,       Directory.GetFiles(Properties.Settings.Default.ImportFolder, "TEXTBASIC_SENDBASIC_*.001").ToList() },
+                    { CImportSENDBASIC_MAGNUM.FileType.SEDBASIC,    Directory.GetFiles(Properties.Settings.Default.ImportFolder, "SENDBASIC_*.001").ToList() }
                 };
                 if (linesSource.All(kv => kv.Value.Count == 0))
                 {
@@ -1861,9 +1861,9 @@ namespace Scale_Expert_Server
                                 // Deletions go first, then base items, then SENDBASIC, per group.
                                 var importFileQueue = new Dictionary<CImportSENDBASIC_IXSAVIO.FileType, List<string>>
                                 {
-                                    { CImportSENDBASIC_IXSAVIO.FileType.del,        Directory.GetFiles(folder, "del_item*.001").ToList() },
-                                    { CImportSENDBASIC_IXSAVIO.FileType.item_base,  Directory.GetFiles(folder, "ITEM_SENDBASIC*.001").ToList() },
-                                    { CImportSENDBASIC_IXSAVIO.FileType.send_basic, Directory.GetFiles(folder, "SENDBASIC_*.001").ToList() },
+                                    { CImportSENDBASIC_IXSAVIO.FileType.DELETE,     Directory.GetFiles(folder, "del_item*.001").ToList() },
+                                    { CImportSENDBASIC_IXSAVIO.FileType.ITEMS,      Directory.GetFiles(folder, "ITEM_SENDBASIC*.001").ToList() },
+                                    { CImportSENDBASIC_IXSAVIO.FileType.SEDBASIC,   Directory.GetFiles(folder, "SENDBASIC_*.001").ToList() },
                                 };
 
                                 importedAllGroups = true;

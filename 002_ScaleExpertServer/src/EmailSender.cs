@@ -25,16 +25,16 @@ namespace Scale_Expert_Server
                 try
                 {
                     
-                    System.Net.Mail.MailAddress fromMailAddress = new System.Net.Mail.MailAddress("somemail@gmail.com", "Scale Expert");
+                    System.Net.Mail.MailAddress fromMailAddress = new System.Net.Mail.MailAddress(Properties.Settings.Default.SmtpFrom, "Scale Expert");
                     System.Net.Mail.MailAddress toMailAddress = new System.Net.Mail.MailAddress(adressTo);
                     System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage(fromMailAddress, toMailAddress);
 
                     mail.Subject = subject;
                     mail.Body = message;
 
-                    System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient("smtp.gmail.com", 587);
-                    client.Credentials = new System.Net.NetworkCredential("somemail@gmail.com", "mypassword");
-                    client.EnableSsl = true;
+                    System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient(Properties.Settings.Default.SmtpHost, Properties.Settings.Default.SmtpPort);
+                    client.Credentials = new System.Net.NetworkCredential(Properties.Settings.Default.SmtpUser, Properties.Settings.Default.SmtpPassword);
+                    client.EnableSsl = Properties.Settings.Default.SmtpEnableSsl;
                     client.Send(mail);
                 }
                 catch (Exception ex)

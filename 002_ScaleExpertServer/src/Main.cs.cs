@@ -65,7 +65,9 @@ namespace Scale_Expert_Server
 
         private static void SetMethodRequiresCWD()
         {
-            var flagObjType = typeof(FtpWebRequest).GetField("m_MethodInfo", BindingFlags.NonPublic | BindingFlags.Instance).FieldType;
+            // Mono's FtpWebRequest has no such field: there is nothing to set.
+            var flagObjType = typeof(FtpWebRequest).GetField("m_MethodInfo", BindingFlags.NonPublic | BindingFlags.Instance)?.FieldType;
+            if (flagObjType == null) return;
 
             var knownMethodInfo = (Array)flagObjType.GetField("KnownMethodInfo", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             var flagsField = flagObjType.GetField("Flags", BindingFlags.NonPublic | BindingFlags.Instance);

@@ -299,7 +299,6 @@ namespace Scale_Expert_Server
                     {
                         // Get Transaction data
                         getTransactions = true;
-                        scaleId = Convert.ToInt32(data.Remove(0, 21));
                     }
                     else if (data.Contains("scalesendspecs"))
                     {

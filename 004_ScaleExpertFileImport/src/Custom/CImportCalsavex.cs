@@ -10,7 +10,6 @@ using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.Data;
 using ScaleExpertCommon.References;
 
-using static ScaleExpertCommon.BusinessEntities.CImages;
 
 namespace ScaleExpert.FileImport.Custom
 {

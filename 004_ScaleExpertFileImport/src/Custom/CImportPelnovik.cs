@@ -204,7 +204,7 @@ namespace ScaleExpert.FileImport.Custom
                 //Берем каждую строку в таблице весов
                 foreach (T_GROUPSCALERow gsRow in ScaleReference.DataSet.T_GROUPSCALE.Rows)
                 {
-                    CGroupScale sc = ScaleReference.GetGroupScaleByID(gsRow.NUM);
+                    CGroupScale sc = ScaleReference.GetGroupScaleByID(gsRow.NUM, false);
                     // Every scale group needs department 1, since all groups created below are
                     // placed in it.
                     CDepart ddDepart = ScaleReference.GetDepartByIDAndGroupScale(1, sc.GroupScaleID);

@@ -302,7 +302,7 @@ namespace ScaleExpert.FileImport.Custom
                     var plufromDB = pluReference.GetPLUByID(plu.PLUID);
                     if (plufromDB != null)
                     {
-                        pluReference.UpdatePLU(plu, plufromDB.PLUID, isSaveToScale: false, errorCallback: _errorCallback);
+                        pluReference.UpdatePLU(plu, plufromDB.PLUID, false, null, _errorCallback);
                         apply++;
                     }
                     else

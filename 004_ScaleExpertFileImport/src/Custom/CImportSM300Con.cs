@@ -286,7 +286,7 @@ namespace ScaleExpert.FileImport.Custom
                     if (this._groupscaleNo <= 0 || groupsc.NUM == this._groupscaleNo)
                     {
 
-                        CGroupScale groupscale = this.ScaleReference.GetGroupScaleByID(groupsc.NUM);
+                        CGroupScale groupscale = this.ScaleReference.GetGroupScaleByID(groupsc.NUM, false);
                         CDepart depart = this.ScaleReference.GetDepartByIDAndGroupScale(1, groupscale.GroupScaleID);
                         if (depart == null)
                         {

@@ -155,7 +155,7 @@ namespace ScaleExpert.FileImport.Custom
             {
                 foreach (ScaleDataSet.T_GROUPSCALERow groupsc in this.ScaleReference.DataSet.T_GROUPSCALE.Rows)
                 {
-                    CGroupScale groupscale = this.ScaleReference.GetGroupScaleByID(groupsc.NUM);
+                    CGroupScale groupscale = this.ScaleReference.GetGroupScaleByID(groupsc.NUM, false);
                     foreach (var grouphierarhy in ierarchyGoups.Keys)
                     {
                         CDepart depart = this.ScaleReference.GetDepartByIDAndGroupScale(grouphierarhy.Key, groupscale.GroupScaleID);

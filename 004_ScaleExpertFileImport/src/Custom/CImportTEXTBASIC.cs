@@ -180,7 +180,7 @@ namespace ScaleExpert.FileImport.Custom
             {
                 foreach (ScaleDataSet.T_GROUPSCALERow groupsc in this.ScaleReference.DataSet.T_GROUPSCALE.Rows)
                 {
-                    CGroupScale groupscale = this.ScaleReference.GetGroupScaleByID(groupsc.NUM);
+                    CGroupScale groupscale = this.ScaleReference.GetGroupScaleByID(groupsc.NUM, false);
                     CDepart depart = this.ScaleReference.GetDepartByIDAndGroupScale(1, groupscale.GroupScaleID);
                     if (depart == null)
                     {
