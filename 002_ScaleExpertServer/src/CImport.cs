@@ -1323,8 +1323,7 @@ namespace Scale_Expert_Server
                 
                 // The DALVAZA branch schedules its own copy of the upload logic, which marks UPDATED
                 // PLUs for download per group.
-                resultsAutoUploader = new ImportingResultsAutoUploader(autoUploadOBIoMethod,
-                    AutoUploadArguments(withDownloadFlag: true, onlyImages: false, indexesOfGroups: null, isLoadPresetKeys: true));
+                resultsAutoUploader = new ImportingResultsAutoUploader(autoUploadOBIoMethod);
                 #endregion
             }
             #endregion
@@ -1583,8 +1582,7 @@ namespace Scale_Expert_Server
                 }
                 
                 // The ZalteVan-specific upload is scheduled.
-                resultsAutoUploader = new ImportingResultsAutoUploader(autoUploadZalteVanMethod,
-                    AutoUploadArguments(withDownloadFlag: true, onlyImages: false, indexesOfGroups: null, isLoadPresetKeys: true));
+                resultsAutoUploader = new ImportingResultsAutoUploader(autoUploadZalteVanMethod);
                 #endregion
             }
             #endregion
@@ -1605,8 +1603,7 @@ namespace Scale_Expert_Server
                     throw new ImportAbortionException(AbortionReason.Other, ex);
                 }
                 
-                resultsAutoUploader = new ImportingResultsAutoUploader(autoUploadScaleExpertV1Method,
-                    AutoUploadArguments(withDownloadFlag: true, onlyImages: false, indexesOfGroups: null, isLoadPresetKeys: true));
+                resultsAutoUploader = new ImportingResultsAutoUploader(autoUploadScaleExpertV1Method);
                 #endregion
             }
             #endregion
