@@ -10,11 +10,8 @@ using ScaleExpertCommon.Data;
 using ScaleExpertCommon.SyncData;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
 using FirebirdSql.Data.FirebirdClient;
-using IdealBox_CL.Classes;
 using System.IO.Ports;
-using ScaleExpertCommon.CheckScans;
 using System.Data;
-using IdealBox_CL.Args;
 using System.ServiceProcess;
 
 #endregion

@@ -1,12 +1,7 @@
 using FirebirdSql.Data.FirebirdClient;
 using ScaleExpertCommon.BusinessEntities;
-using ScaleExpertCommon.Converter;
 using ScaleExpertCommon.Data;
 using ScaleExpertCommon.Data.ScaleDataSetTableAdapters;
-using ScaleExpertCommon.DigicardDataSetTableAdapters;
-using ScaleExpertCommon.ErrorReporting;
-using ScaleExpertCommon.Events;
-using ScaleExpertCommon.Interfaces;
 using System.Data;
 
 namespace ScaleExpertCommon.References

@@ -9,7 +9,6 @@ using ScaleExpertCommon.ScaleTypes.BaseData;
 using ScaleExpertCommon.FTP;
 using ScaleExpertCommon.References;
 using ScaleExpertCommon.ScaleTypes.Licensing;
-using ScaleExpertCommon.ScaleTypes.Linea.SM;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -108,7 +107,7 @@ namespace ScaleExpertCommon.ScaleTypes
             return errorMessage;
         }
 
-        private void LoadImage(ICollection<GroupScaleEntities.CGS_Image> imageList, ref string errorMessage)
+        private void LoadImage(ICollection<CGS_Image> imageList, ref string errorMessage)
         {
             _writeToLog.Invoke($"Load Images", false);
 
@@ -116,7 +115,7 @@ namespace ScaleExpertCommon.ScaleTypes
             // once per main group that uses it as default.
             var imgList = imageList.Where(i => i.Download == (int?)DownloadState.Download);
 
-            foreach (GroupScaleEntities.CGS_Image img in imgList)
+            foreach (CGS_Image img in imgList)
             {
                 var image = ImageReference.GetImageByID(img.f_Image);
 

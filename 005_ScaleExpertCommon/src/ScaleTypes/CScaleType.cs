@@ -209,6 +209,14 @@ namespace ScaleExpertCommon.ScaleTypes
 		public CSocketDevice SocketDevice { get; set; }
 
 		/// <summary>
+		/// Port of the scale at ip: 2000 plus the last octet of the address.
+		/// </summary>
+		public virtual int GetPortNumber(string ip, string param)
+		{
+			return Convert.ToInt32(ip.Split('.')[3]) + 2000;
+		}
+
+		/// <summary>
 		/// Returns a string describing the load outcome; loadId lets one load run be tracked across
 		/// scales.
 		/// </summary>

@@ -28,7 +28,7 @@ namespace ScaleExpertCommon.ScaleTypes.Converters
         /// WEIGHT=0590,0130,40,0,1
         /// SPECIALMESSAGE=0640,0010,2,70,74,1,1
         /// </example>
-        public static (IEnumerable<PrintFormat>, IEnumerable<PrintFormatField>) Convert(BusinessEntities.CLabel label)
+        public static (IEnumerable<PrintFormat> formats, IEnumerable<PrintFormatField> fields) Convert(BusinessEntities.CLabel label)
         {
             // Lines are split on '\n' and each is trimmed, so '\r' from CRLF data is dropped.
             // Lines with no '=' or an empty value are skipped, and text after a second '=' is

@@ -1,0 +1,6 @@
+namespace FENTETOR.RM5800.Models
+{
+    public class Department : FENTETOR.SM120.Models.Department
+    {
+    }
+}
