@@ -1919,7 +1919,7 @@ namespace Scale_Expert_Server
                     throw new ImportAbortionException(AbortionReason.NoGroupScales);
                 }
 
-                var filesChanges = Directory.GetFiles(Properties.Settings.Default.ImportFolder, "SENDFULL_*.*");
+                var filesChanges = Directory.GetFiles(Properties.Settings.Default.ImportFolder, "*SENDFULL_*.*");
                 var filePath_Goods_csv = Path.Combine(Properties.Settings.Default.ImportFolder, "catalog", "Goods.csv");
                 var filePath_Hierarchies_csv = Path.Combine(Properties.Settings.Default.ImportFolder, "catalog", "Hierarchies.csv");
                 #endregion

@@ -34,13 +34,6 @@ namespace ScaleExpert.FileImport.Custom
             _hierarchiesFile = new StreamReader(import.SingleOrDefault(x => x.Key.Contains("Hierarchies.csv")).Value, Encoding.GetEncoding(1251));
             _importFiles = import.Where(x => x.Key.Contains("SENDFULL_")).ToDictionary(x => x.Key, x => x.Value);
 
-            user = ScaleReference.GetUserByLogin("admin");
-            if (user == null)
-            {
-                throw (new System.ArgumentNullException("user", "Пользователь по умолчанию не найден. Невозможно продолжать загрузку."));
-            }
-            pluReference = new CPLUReference();
-            pluReference.Load(connection, 1);
 
             pluMapping = new List<(int MapIndex, string FieldName, CPLUSetterAction Action)>() {
                 (0, "*UNUSED*",  SetDefaultValues),
@@ -88,6 +81,13 @@ namespace ScaleExpert.FileImport.Custom
 
         public override bool Process(ErrorOccurance errorCallBack)
         {
+            user = ScaleReference.GetUserByLogin("admin");
+            if (user == null)
+            {
+                throw (new System.ArgumentNullException("user", "Пользователь по умолчанию не найден. Невозможно продолжать загрузку."));
+            }
+            pluReference = new CPLUReference();
+            pluReference.Load(connection, 1);
             _errorCallback = errorCallBack;
 
             var txtFiles = _importFiles.Where(f => Path.GetFileName(f.Key).StartsWith("TEXT")).ToList();
@@ -227,6 +227,13 @@ namespace ScaleExpert.FileImport.Custom
         {
             try
             {
+                // Each input is closed and moved to Save\ beside it, as CImport backs up its other imports.
+                foreach (var file in _importFiles)
+                {
+                    file.Value.Dispose();
+                    var saveFolder = Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(file.Key), "Save")).FullName;
+                    File.Move(file.Key, Path.Combine(saveFolder, $"{DateTime.Now:yyyy-MM-dd-HH-mm-ss}--{Path.GetFileName(file.Key)}"));
+                }
                 return true;
             }
             catch (Exception ex)

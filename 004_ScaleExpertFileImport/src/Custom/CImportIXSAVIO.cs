@@ -32,6 +32,7 @@ namespace ScaleExpert.FileImport.Custom
 
             // The PLU reference must be loaded before the group lookup and the per-item existence
             // checks.
+            pluReference = new CPLUReference();
             pluReference.LoadAll(connection);
 
             // Parsing dereferences _groupPlu, so the group must exist before the first line is

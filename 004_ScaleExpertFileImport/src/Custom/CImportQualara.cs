@@ -27,6 +27,7 @@ namespace ScaleExpert.FileImport.Custom
                 return res;
             }
 
+            pluReference = new CPLUReference();
             pluReference.LoadAll(connection);
 
             if (initGroupPLU(pluReference, errorCallBack) == false)
