@@ -101,7 +101,7 @@ namespace ScaleExpertCommon.Data.ScaleDataSetTableAdapters {
                 return new System.Nullable<int>();
             }
             else {
-                return new System.Nullable<int>(((int)(returnValue)));
+                return new System.Nullable<int>(global::System.Convert.ToInt32(returnValue));
             }
         }
         

@@ -11,11 +11,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using ScaleExpertCommon.SyncData;
 using ScaleExpertCommon;
-using ScaleServer;
 using System.Security.AccessControl;
 using static ScaleExpertCommon.BusinessEntities.CScale;
-using ScaleExpertCommon.ScaleTypes.DIGISM;
-using ScaleExpertCommon.ScaleTypes.DIGISM.BusinessEntities;
 using ScaleExpertCommon.ScaleTypes;
 using static System.Windows.Forms.LinkLabel;
 using ScaleExpertCommon.Data.ScaleDataSetTableAdapters;
@@ -1406,10 +1403,10 @@ namespace ScaleExpertCommon.References
                 if (ObjRow.DOWNLOAD != 3)
                 {
                     ObjRow.DOWNLOAD = DownloadValue;
+                    UpdateGS_PLU(new CGS_PLU(ObjRow));
                 }
             }
-            // The rows are reloaded right after the in-memory edit, so only what the database
-            // holds remains in T_GS_PLU.
+            // The rows are saved one by one above, then reloaded from the database.
             UpdateGS_PLUAll();
 
             // Сохранение изменений
@@ -3823,7 +3820,7 @@ namespace ScaleExpertCommon.References
                 t_Report_PLU_adapter.Insert(row.DATETIMEDOWNLOAD, row.F_SCALE, row.F_PLU, row.F_GROUPPLU, row.EAN,
                     row.DAILYACTUALPRICE, row.DAILYPLANNEDPRICE, row.DAILYPCS, row.DAILYWEIGHT, row.DAILYPROFIT,
                     row.TERMACTUALPRICE, row.TERMPLANNEDPRICE, row.TERMPCS, row.TERMWEIGHT, row.TERMPROFIT,
-                    row.PREDAILYACTUALPRICE, row.PREDAILYPLANNEDPRICE, row.PREDAILYPCS, row.PREDAILYWEIGHT, row.PRETERMPROFIT,
+                    row.PREDAILYACTUALPRICE, row.PREDAILYPLANNEDPRICE, row.PREDAILYPCS, row.PREDAILYWEIGHT, row.PREDAILYPROFIT,
                     row.PRETERMACTUALPRICE, row.PRETERMPLANNEDPRICE, row.PRETERMPCS, row.PRETERMWEIGHT, row.PRETERMPROFIT,
                     row.DISCOUNTACTUALPRICE, row.DISCOUNTPLANNEDPRICE, row.DISCOUNTPCS, row.DISCOUNTWEIGHT, row.DISCOUNTPROFIT,
                     row.LASTACTDATE, row.PLUNAME, row.GROUPPLUNAME, row.SCALEPROPERTY);

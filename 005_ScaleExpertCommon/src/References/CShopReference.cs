@@ -1,6 +1,7 @@
 using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.Data;
 using FirebirdSql.Data.FirebirdClient;
+using ScaleDataSetTableAdapters = ScaleExpertCommon.Data.ScaleDataSetTableAdapters;
 
 namespace ScaleExpertCommon.References
 {

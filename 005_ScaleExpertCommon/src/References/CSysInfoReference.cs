@@ -1,5 +1,6 @@
 using ScaleExpertCommon.Data;
 using FirebirdSql.Data.FirebirdClient;
+using ScaleDataSetTableAdapters = ScaleExpertCommon.Data.ScaleDataSetTableAdapters;
 
 namespace ScaleExpertCommon.References
 {

@@ -1,6 +1,7 @@
 using ScaleExpertCommon.Data;
 using ScaleExpertCommon.BusinessEntities;
 using FirebirdSql.Data.FirebirdClient;
+using ScaleDataSetTableAdapters = ScaleExpertCommon.Data.ScaleDataSetTableAdapters;
 
 namespace ScaleExpertCommon.References
 {

@@ -5,14 +5,12 @@ using ScaleExpertCommon.BusinessEntities;
 using System.IO;
 using System.Drawing;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
-using ScaleExpertCommon.BusinessEntities.SystemData;
 using Microsoft.SqlServer.Server;
 using System.Security.Policy;
 using FirebirdSql.Data.FirebirdClient;
 using ScaleExpertCommon.Data;
 using System.Data.SqlClient;
 using System.Data;
-using ScaleExpertCommon.Converters;
 using ScaleExpertCommon.References;
 
 

@@ -5,13 +5,9 @@ using System.Data;
 
 using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
-using ScaleExpertCommon.BusinessEntities.FirmwareVersionEntities;
-using ScaleExpertCommon.ScaleBase.FentetorSM300;
-using ScaleExpertCommon.References.GroupScaleReferences;
 using ScaleExpertCommon.References;
 using FirebirdSql.Data.FirebirdClient;
 using System.Text;
-using FenleLio.Shared;
 using System.Drawing;
 using System.IO;
 

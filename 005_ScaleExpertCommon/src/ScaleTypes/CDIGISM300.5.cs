@@ -7,9 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
-using ScaleExpertCommon.ConfigNamespace;
 using ScaleExpertCommon.Data;
-using ScaleExpertCommon.LicenseChecker;
 using ScaleExpertCommon.References;
 using System.Globalization;
 

@@ -1,5 +1,4 @@
 using System;
-using ScaleExpertCommon.Tools;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
 
 namespace ScaleExpertCommon.ScaleTypes

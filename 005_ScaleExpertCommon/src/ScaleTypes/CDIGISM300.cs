@@ -2,7 +2,6 @@ using System;
 using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
 using ScaleExpertCommon.Data;
-using ScaleExpertCommon.Misc;
 using ScaleExpertCommon.References;
 
 namespace ScaleExpertCommon.ScaleTypes

@@ -1,17 +1,12 @@
 using System;
 using System.Text;
 using System.Timers;
-using FenleLio.Shared;
 using ScaleExpertCommon;
 using ScaleExpertCommon.BusinessEntities;
 using FENTETOR.SM120;
-using FENTETOR.SM120.Enums;
 using FirebirdSql.Data.FirebirdClient;
 using System.Xml.Serialization;
-using HardwareInterface;
 using System.Linq;
-using FENTETOR.SM120.Helpers;
-using ScaleExpertCommon.Utilities;
 
 namespace ScaleExpertCommon.ScaleTypes
 {

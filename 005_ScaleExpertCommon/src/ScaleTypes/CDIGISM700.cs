@@ -4,7 +4,6 @@ using ScaleExpertCommon.References;
 using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
 using FirebirdSql.Data.FirebirdClient;
-using ScaleExpertCommon.Transactions;
 
 namespace ScaleExpertCommon.ScaleTypes
 {

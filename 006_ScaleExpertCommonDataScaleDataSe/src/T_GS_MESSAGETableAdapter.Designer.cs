@@ -1,0 +1,187 @@
+#pragma warning disable 1591
+
+namespace ScaleExpertCommon.Data.ScaleDataSetTableAdapters {
+
+
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+    public class T_GS_MESSAGETableAdapter : global::System.ComponentModel.Component {
+
+        private global::FirebirdSql.Data.FirebirdClient.FbDataAdapter _adapter;
+
+        private global::FirebirdSql.Data.FirebirdClient.FbConnection _connection;
+
+        private global::FirebirdSql.Data.FirebirdClient.FbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        public T_GS_MESSAGETableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        private global::FirebirdSql.Data.FirebirdClient.FbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        public global::FirebirdSql.Data.FirebirdClient.FbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::FirebirdSql.Data.FirebirdClient.FbCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        protected global::FirebirdSql.Data.FirebirdClient.FbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        private void InitAdapter() {
+            this._adapter = new global::FirebirdSql.Data.FirebirdClient.FbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "T_GS_MESSAGE";
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        private void InitConnection() {
+            this._connection = new global::FirebirdSql.Data.FirebirdClient.FbConnection();
+            this._connection.ConnectionString = global::ScaleExpertCommon.Data.Properties.Settings.Default.ScaleExpertDBConnectionString;
+        }
+
+        private void InitCommandCollection() {
+            this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[4];
+            this._commandCollection[0] = new global::FirebirdSql.Data.FirebirdClient.FbCommand("SELECT G.NUM, G.F_MESSAGE, G.F_GROUPSCALE, G.FONT, G.DOWNLOAD, E.NAME FROM T_GS_MESSAGE G INNER JOIN T_MESSAGE E ON E.NUM = G.F_MESSAGE", this.Connection);
+            this._commandCollection[1] = new global::FirebirdSql.Data.FirebirdClient.FbCommand("DELETE FROM T_GS_MESSAGE WHERE F_MESSAGE = @Original_F_MESSAGE AND NUM = @Original_NUM AND F_GROUPSCALE = @Original_F_GROUPSCALE", this.Connection);
+            this._commandCollection[1].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@Original_F_MESSAGE", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[1].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@Original_NUM", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[1].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@Original_F_GROUPSCALE", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[2] = new global::FirebirdSql.Data.FirebirdClient.FbCommand("INSERT INTO T_GS_MESSAGE (NUM, F_MESSAGE, F_GROUPSCALE, FONT, DOWNLOAD) VALUES (@NUM, @F_MESSAGE, @F_GROUPSCALE, @FONT, @DOWNLOAD)", this.Connection);
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@NUM", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@F_MESSAGE", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@F_GROUPSCALE", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@FONT" });
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@DOWNLOAD", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[3] = new global::FirebirdSql.Data.FirebirdClient.FbCommand("UPDATE T_GS_MESSAGE SET F_MESSAGE = @F_MESSAGE, NUM = @NUM, F_GROUPSCALE = @F_GROUPSCALE, FONT = @FONT, DOWNLOAD = @DOWNLOAD WHERE F_MESSAGE = @Original_F_MESSAGE AND NUM = @Original_NUM AND F_GROUPSCALE = @Original_F_GROUPSCALE", this.Connection);
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@F_MESSAGE", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@NUM", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@F_GROUPSCALE", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@FONT" });
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@DOWNLOAD", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@Original_F_MESSAGE", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@Original_NUM", DbType = global::System.Data.DbType.Int32 });
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter { ParameterName = "@Original_F_GROUPSCALE", DbType = global::System.Data.DbType.Int32 });
+        }
+
+        public virtual int Fill(ScaleDataSet.T_GS_MESSAGEDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        public virtual int Delete(int Original_F_MESSAGE, int Original_NUM, int Original_F_GROUPSCALE) {
+            global::FirebirdSql.Data.FirebirdClient.FbCommand command = this.CommandCollection[1];
+            command.Parameters[0].Value = Original_F_MESSAGE;
+            command.Parameters[1].Value = Original_NUM;
+            command.Parameters[2].Value = Original_F_GROUPSCALE;
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+        }
+
+        public virtual int Insert(int NUM, int F_MESSAGE, int F_GROUPSCALE, string FONT, global::System.Nullable<int> DOWNLOAD) {
+            global::FirebirdSql.Data.FirebirdClient.FbCommand command = this.CommandCollection[2];
+            command.Parameters[0].Value = NUM;
+            command.Parameters[1].Value = F_MESSAGE;
+            command.Parameters[2].Value = F_GROUPSCALE;
+            command.Parameters[3].Value = ((object)(FONT)) ?? global::System.DBNull.Value;
+            command.Parameters[4].Value = ((object)(DOWNLOAD)) ?? global::System.DBNull.Value;
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+        }
+
+        public virtual int Update(int F_MESSAGE, int NUM, int F_GROUPSCALE, string FONT, global::System.Nullable<int> DOWNLOAD, int Original_F_MESSAGE, int Original_NUM, int Original_F_GROUPSCALE) {
+            global::FirebirdSql.Data.FirebirdClient.FbCommand command = this.CommandCollection[3];
+            command.Parameters[0].Value = F_MESSAGE;
+            command.Parameters[1].Value = NUM;
+            command.Parameters[2].Value = F_GROUPSCALE;
+            command.Parameters[3].Value = ((object)(FONT)) ?? global::System.DBNull.Value;
+            command.Parameters[4].Value = ((object)(DOWNLOAD)) ?? global::System.DBNull.Value;
+            command.Parameters[5].Value = Original_F_MESSAGE;
+            command.Parameters[6].Value = Original_NUM;
+            command.Parameters[7].Value = Original_F_GROUPSCALE;
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
