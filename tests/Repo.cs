@@ -12,6 +12,10 @@ namespace ScaleExpert.Tests
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new System.Uri(typeof(Repo).Assembly.CodeBase).LocalPath), "..", "..", ".."));
 
+        public const string ConnectionString = "data source=127.0.0.1;initial catalog=ScaleExpertDB;user id=SYSDBA;password=masterkey";
+
+        public static FirebirdSql.Data.FirebirdClient.FbConnection Connection() => new FirebirdSql.Data.FirebirdClient.FbConnection(ConnectionString);
+
         public static string Path_(params string[] parts) => Path.Combine(Root, Path.Combine(parts));
 
         /// <summary>Runs a program of the build under mono in its own folder; returns its exit code and output.</summary>
