@@ -126,7 +126,8 @@ namespace ScaleExpertCommon.ScaleTypes
 		private string LoadItems<T>(IEnumerable<T> list, Func<T, bool> marked, LoadRecord<T> load, string what, ref string notes)
 		{
 			int nr = 0;
-			foreach (T item in list)
+			// A list the group does not hold (null) has nothing to send.
+			foreach (T item in list ?? Enumerable.Empty<T>())
 			{
 				if (!marked(item)) continue;
 				int res = load(item, out string error);
@@ -136,7 +137,8 @@ namespace ScaleExpertCommon.ScaleTypes
 					notes += (notes.Length > 0 ? Environment.NewLine : "") + error;
 				nr++;
 			}
-			WriteToLog("Загружено " + nr.ToString() + " " + what, false);
+			if (nr > 0)
+				WriteToLog("Загружено " + nr.ToString() + " " + what, false);
 			return null;
 		}
 
