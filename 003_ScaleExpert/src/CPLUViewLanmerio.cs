@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using ScaleExpertCommon.Data;
-using ScaleExpertCommon.Enums;
 
 namespace Scale_Expert
 {

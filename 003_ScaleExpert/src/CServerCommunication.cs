@@ -742,7 +742,7 @@ namespace Scale_Expert
 	{
 		public static void ImportArticles()
 		{
-			if (Globals.User.UserRole.HasPermission(UserPermissionFlags.Administrator) == false)
+			if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanImportArticleTxt) == false)
 			{
 				MessageBox.Show("Обновлять базу данных может только администратор", Properties.Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
@@ -775,7 +775,7 @@ namespace Scale_Expert
 			    thread.Start("Импортирование товаров. Подождите");
 
 				Collection<int> importedPLUTable = ScaleExpertCommon.Import.ImportArticles(fileName, Globals.ScaleReference, Globals.connection, new ErrorOccurance(Globals.ShowErrorMessage));
-				if (Globals.User.UserRole.HasPermission(UserPermissionFlags.GroupingPLU))
+				if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanInsertUserGroupPlu))
 				{
 					foreach (int importedPlu in importedPLUTable)
 					{

@@ -16,7 +16,7 @@ namespace Scale_Expert
             _formatString = formatString;
         }
 
-        public string Apply(string[] args)
+        public string Apply(params string[] args)
         {
             try
             {

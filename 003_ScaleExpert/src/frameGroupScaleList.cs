@@ -52,9 +52,9 @@ namespace Scale_Expert
 
 		private void initPermission()
 		{
-			btAdd.Visible = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanAdd);
-			btDelete.Visible = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanDelete);
-			btEdit.Visible = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEdit);
+			btAdd.Visible = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanAddGroupScale);
+			btDelete.Visible = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanDeleteGroupScale);
+			btEdit.Visible = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditGroupScale);
 
 			setFilter();
 		}

@@ -19,7 +19,7 @@ namespace Scale_Expert
         public frameScaleList(string GroupScaleID)
         {
             InitializeComponent();
-            ScaleReference = ScaleExpertCommon.Globals.ScaleReference;
+            ScaleReference = Globals.ScaleReference;
             // The designer's own dataset is replaced with the shared one, so this grid shows the
             // same T_SCALE rows as the rest of the program.
             tSCALEBindingSource.DataSource = ScaleReference.DataSet;
@@ -72,7 +72,7 @@ namespace Scale_Expert
             {
                 // Column 0 is bound to NUM, the scale ID. The cast requires the value to be a
                 // boxed int.
-                ScaleListPropertyGrid.SelectedObject = new CScaleView(ScaleExpertCommon.Globals.ScaleReference.DataSet, (int)ScaleListDataGridView[0, e.RowIndex].Value);
+                ScaleListPropertyGrid.SelectedObject = new CScaleView(Globals.ScaleReference.DataSet, (int)ScaleListDataGridView[0, e.RowIndex].Value);
             }
         }
 
@@ -264,14 +264,14 @@ namespace Scale_Expert
         {
             // Every row in the filtered view is written back, not only the changed ones, while
             // SyncData is held.
-            ScaleExpertCommon.Globals.ScaleReference.SyncData.Lock();
+            Globals.ScaleReference.SyncData.Lock();
             foreach (DataGridViewRow Row in ScaleListDataGridView.Rows)
             {
                 int IdScale = (int)Row.Cells[0].Value;
-                ScaleExpertCommon.BusinessEntities.CScale cScale = ScaleExpertCommon.Globals.ScaleReference.GetScaleByID(IdScale);
-                ScaleExpertCommon.Globals.ScaleReference.UpdateScale(cScale);
+                ScaleExpertCommon.BusinessEntities.CScale cScale = Globals.ScaleReference.GetScaleByID(IdScale);
+                Globals.ScaleReference.UpdateScale(cScale);
             }
-            ScaleExpertCommon.Globals.ScaleReference.SyncData.UnLock();
+            Globals.ScaleReference.SyncData.UnLock();
             // Apply stays disabled until the next DOWNLOAD click.
             btSaveAll.Enabled = false;
 
@@ -460,7 +460,7 @@ namespace Scale_Expert
         {
             // The permission is checked before the overwrite warning, so users without it never
             // see the confirmation.
-            if (!ScaleExpertCommon.Globals.User.UserRole.HasPermission(ScaleExpertCommon.BusinessEntities.UserPermissionFlags.alImportDataFromScale))
+            if (!Globals.User.UserRole.HasPermission(ScaleExpertCommon.BusinessEntities.UserPermissionFlags.CanDownloadScalesData))
             {
                 MessageBox.Show("Выгрузку данных из весов может осуществлять только администратор", Scale_Expert.Properties.Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -478,7 +478,7 @@ namespace Scale_Expert
 
         private void scaleSpecsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!ScaleExpertCommon.Globals.User.UserRole.HasPermission(ScaleExpertCommon.BusinessEntities.UserPermissionFlags.alChengeScaleSpec))
+            if (!Globals.User.UserRole.HasPermission(ScaleExpertCommon.BusinessEntities.UserPermissionFlags.CanEditScaleSpecs))
             {
                 MessageBox.Show("Изменение настроек весов может осуществлять только администратор", Scale_Expert.Properties.Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;

@@ -214,7 +214,8 @@ namespace Scale_Expert
 
         private void dgvAdvert_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvAdvert.CurrentRow != null)
+            // Rows.Add raises RowEnter before the new row's cells are filled (Mono).
+            if (dgvAdvert.CurrentRow != null && dgvAdvert[1, e.RowIndex].Value != null)
             {
                 // Copies the selected row into the editors. Add then appends a new row and leaves
                 // this one unchanged.

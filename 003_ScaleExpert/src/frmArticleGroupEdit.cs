@@ -87,11 +87,11 @@ namespace Scale_Expert
             f.CurrentGroupID = m.GroupPLUID;
             f.Text = "Редактирование группы товаров";
             // Each field is locked separately when the user role lacks the right to change it.
-            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.ChangePLUID))
+            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditGroupPLUID))
             {
                 f.tbGroupPLUID.Enabled = false;
             }
-            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.ChangeItemName))
+            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditGroupName))
             {
                 f.tbFullName.Enabled = false;
             }
@@ -231,7 +231,7 @@ namespace Scale_Expert
 
         private static void PrepareForm(frmArticleGroupEdit f, CGroupPLU m)
         {
-            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.DenyChangeGroupScale))
+            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditGroupScaleGroupPlu))
             {
                 f.tvGroupScale.Enabled = false;
             }

@@ -664,7 +664,7 @@ namespace Scale_Expert
             {
                 this.toolTipImportant.Hide(this);
             }
-            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.ArticleGroupAdd))
+            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanAddGroup))
             {
                 CGroupPLU group = frmArticleGroupEdit.AddArticleGroup();
                 if (group != null)
@@ -823,7 +823,7 @@ namespace Scale_Expert
         /// </summary>
         private void cutArticlesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.ArticleManager))
+            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.CanCopyPasteArticles))
             {
                 MessageBox.Show("Перемещать товары в справочнике может только администратор", Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -1179,13 +1179,13 @@ namespace Scale_Expert
         /// </summary>
         private void initPermission()
         {
-            this.btArticleAdd.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.ArticleAdd);
-            this.btArticleDelete.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.ArticleDelete);
-            this.btArticleEdit.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.ArticleEdit);
-            this.btArticleGroupAdd.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.ArticleGroupAdd);
-            this.btArticleGroupDelete.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.ArticleGroupDelete);
-            this.btArticleGroupEdit.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.ArticleGroupEdit);
-            this.btImport.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.ArticleImport);
+            this.btArticleAdd.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.CanAddArticle);
+            this.btArticleDelete.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.CanDeleteArticle);
+            this.btArticleEdit.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.CanEditArticle);
+            this.btArticleGroupAdd.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.CanAddGroup);
+            this.btArticleGroupDelete.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.CanDeleteGroup);
+            this.btArticleGroupEdit.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.CanEditGroup);
+            this.btImport.Visible = this.curUser.UserRole.HasPermission(UserPermissionFlags.CanImportArticleTxt);
         }
 
         private void InitializeComponent()
@@ -1999,7 +1999,7 @@ namespace Scale_Expert
         /// </summary>
         private void pasteArticlesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.ArticleManager))
+            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.CanCopyPasteArticles))
             {
                 MessageBox.Show("Перемещать товары в справочнике может только администратор", Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

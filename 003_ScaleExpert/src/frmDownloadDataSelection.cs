@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using ScaleExpertCommon.References;
 using System.Threading;
-using ScaleExpertCommon.Protocol;
 
 namespace Scale_Expert
 {

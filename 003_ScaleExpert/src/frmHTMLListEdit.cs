@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using Scale_Expert.Properties;
 using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
-using ScaleExpertCommon.Classes;
 using ScaleExpertCommon.Data;
-using ScaleExpertCommon.Functions;
 
 namespace Scale_Expert
 {

@@ -1,4 +1,3 @@
-using ScaleExpertCommon.BusinessEntities.ImportEntities;
 using System.Data;
 using System.Windows.Forms;
 

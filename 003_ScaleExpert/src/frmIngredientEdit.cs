@@ -185,7 +185,8 @@ namespace Scale_Expert {
         }
 
         private void dgvIngredient_RowEnter(object sender, DataGridViewCellEventArgs e) {
-            if (dgvIngredient.CurrentRow != null) {
+            // Rows.Add raises RowEnter before the new row's cells are filled (Mono).
+            if (dgvIngredient.CurrentRow != null && dgvIngredient[1, e.RowIndex].Value != null) {
                 tbIngredient.Text = dgvIngredient[1, e.RowIndex].Value.ToString();
                 cmbIngredientFont.Text = dgvIngredient[0, e.RowIndex].Value.ToString();
             }

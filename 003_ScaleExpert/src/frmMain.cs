@@ -16,7 +16,6 @@ using FirebirdSql.Data.Isql;
 using System.Threading;
 using System.IO;
 using SEForms;
-using Scale_Expert.Data;
 using ScaleExpertCommon.BusinessEntities.GroupScaleEntities;
 using Scale_Expert.Master;
 using Scale_Expert.Forms.ReferenceForms;
@@ -328,9 +327,9 @@ namespace Scale_Expert
 
         private void initPermission()
         {
-            bool canChangeSettings = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanChangeSettings);
-            bool canUseSettings = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanUseSettings);
-            bool canUseInstruments = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanUseInstruments);
+            bool canChangeSettings = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanAccessEntitiesReferences);
+            bool canUseSettings = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanAccessSettings);
+            bool canUseInstruments = Globals.User.UserRole.HasPermission(UserPermissionFlags.CanAccessTools);
 
             settingsToolStripMenuItem.Visible = canUseSettings;
 
@@ -918,7 +917,7 @@ namespace Scale_Expert
         private void userRefToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form frm = new frmUserList();
-            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditUser))
+            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditUsers))
             {
                 frm.ShowDialog();
                 frm.Dispose();
@@ -949,7 +948,7 @@ namespace Scale_Expert
 
         private void connectionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanChangeServer))
+            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditServerAddress))
             {
                 frmConnectionSettings.ChangeServer();
                 LogOn();
@@ -984,7 +983,7 @@ namespace Scale_Expert
         {
             Thread loadingScreen = new Thread(frmLoading.LoadFrm);
 
-            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanUpdateDatabase))
+            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanRunDbUpdateScript))
             {
 
                 if (MessageBox.Show("ВНИМАНИЕ! Перед выполнением процедуры обновления базы данных убедитесь, что:\r\n- Остановлен сервер Scale Expert\r\n- Не запущено других клиентов Scale Expert\r\n- Сохранена резервная копия базы данных (файл ScaleExpertDB.fdb)\r\n- Номер скрипта обновления соответствует текущей версии базы данных\r\nПри возникновении ошибок свяжитесь с разработчиками.\r\nХотите продолжить?", Properties.Resources.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) return;
@@ -1100,6 +1099,7 @@ namespace Scale_Expert
             user.Name = "АДМИНИСТРАТОР ПО УМОЛЧАНИЮ";
             user.Login = "admin";
             user.Hash = Globals.GetHashCode32(pass);
+            user.F_UserRole = 1;
 
             CUserRole role = new CUserRole();
             role.Name = "Default";
@@ -1251,7 +1251,7 @@ namespace Scale_Expert
 
         private void sE1DBImportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.CanImportFromED))
+            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.CanImportSE1DB))
             {
                 MessageBox.Show("Импортировать данные из базы данных Scale Expert v.1 может только администратор", Properties.Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -2151,7 +2151,7 @@ namespace Scale_Expert
         }
         private void RoleRightsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditUser))
+            if (Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditUsers))
             {
                 using (frmEditRoleRights Reports = new frmEditRoleRights(Globals.ScaleReference))
                 {

@@ -221,7 +221,8 @@ namespace Scale_Expert
 
         private void dgvSpecMessage_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvSpecMessage.CurrentRow != null)
+            // Rows.Add raises RowEnter before the new row's cells are filled (Mono).
+            if (dgvSpecMessage.CurrentRow != null && dgvSpecMessage[1, e.RowIndex].Value != null)
             {
                 // Selecting a row copies its text and font into the editors, and pressing add then
                 // appends a new row rather than changing the selected one.

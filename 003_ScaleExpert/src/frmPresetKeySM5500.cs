@@ -1259,7 +1259,7 @@ namespace Scale_Expert
 
             // Checked before the edited flag is set, so a refused click does not trigger the save
             // prompt.
-            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.USER_PERMISSION_MENUCUSTOMIZATION))
+            if (!Globals.User.UserRole.HasPermission(UserPermissionFlags.CanEditSecondaryPresetKey))
             {
                 Globals.ShowErrorMessage("У Вас не достаточно прав.");
                 return;

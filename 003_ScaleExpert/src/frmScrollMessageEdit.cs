@@ -229,7 +229,8 @@ namespace Scale_Expert
 
 		private void dgvScrollMessage_RowEnter(object sender, DataGridViewCellEventArgs e)
 		{
-			if (dgvScrollMessage.CurrentRow != null)
+			// Rows.Add raises RowEnter before the new row's cells are filled (Mono).
+			if (dgvScrollMessage.CurrentRow != null && dgvScrollMessage[1, e.RowIndex].Value != null)
 			{
 				// Loading the selected row into the inputs lets the user re-add it with changes.
 				tbScrollMessage.Text = dgvScrollMessage[1, e.RowIndex].Value.ToString();

@@ -232,7 +232,8 @@ namespace Scale_Expert
 
         private void dgvShop_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvShop.CurrentRow != null)
+            // Rows.Add raises RowEnter before the new row's cells are filled (Mono).
+            if (dgvShop.CurrentRow != null && dgvShop[1, e.RowIndex].Value != null)
             {
                 // Column 1 holds the text and column 0 the font size. Entering a row only copies
                 // them into the editors and does not change the row.

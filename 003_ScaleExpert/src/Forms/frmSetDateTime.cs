@@ -82,13 +82,10 @@ namespace Scale_Expert.Forms
 
                 if (scales.Any())
                 {
-                    await Task.WhenAll(scales.Select(x =>
-                    {
-                        // Each blocking SetScaleDateTime call runs on a pool thread so the scales
-                        // are set in parallel; the await resumes on the UI thread, which FillRows
-                        // needs to touch the grid.
-                        return Task.Run(() => { CServerCommunication.SetScaleDateTime(x.Key, x.Value); });
-                    }));
+                    // CServerCommunication is static and not reentrant, so the scales are set one
+                    // after another on one pool thread; the await resumes on the UI thread, which
+                    // FillRows needs to touch the grid.
+                    await Task.Run(() => { foreach (var x in scales) CServerCommunication.SetScaleDateTime(x.Key, x.Value); });
                     this.FillRows();
                 }
 
@@ -102,10 +99,10 @@ namespace Scale_Expert.Forms
 
         private void dataGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex != 2)
+            if (e.ColumnIndex != 3)
                 return;
             
-            if (!System.DateTime.TryParse(dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), CultureInfo.InvariantCulture,
+            if (!System.DateTime.TryParse(dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), CultureInfo.CurrentCulture,
                 DateTimeStyles.AllowWhiteSpaces, out var result))
             {
                 Globals.ShowWarningMessage("Дата/время заданы в неправильном формате.");
@@ -116,7 +113,7 @@ namespace Scale_Expert.Forms
 
         private void dataGridView_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if (e.ColumnIndex != 2)
+            if (e.ColumnIndex != 3)
                 return;
             // Kept so CellEndEdit can put the old value back when the new text does not parse.
             _cellValueBeforeEdit = dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;

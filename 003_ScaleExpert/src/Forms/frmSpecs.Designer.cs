@@ -5,6 +5,194 @@ namespace Scale_Expert.Forms {
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tlpMain = new System.Windows.Forms.TableLayoutPanel();
+            this.pnlSpecBrowse = new System.Windows.Forms.Panel();
+            this.lbl_tbSpecN = new System.Windows.Forms.Label();
+            this.tbSpecN = new System.Windows.Forms.TextBox();
+            this.btGoToSpecN = new System.Windows.Forms.Button();
+            this.pnlSpecs = new System.Windows.Forms.Panel();
+            this.tlpSpecs00_390 = new System.Windows.Forms.TableLayoutPanel();
+            this.tlpSpecs391_437 = new System.Windows.Forms.TableLayoutPanel();
+            this.tbSpecData = new System.Windows.Forms.TextBox();
+            this.pnlCommands = new System.Windows.Forms.Panel();
+            this.btSend = new System.Windows.Forms.Button();
+            this.btCheck = new System.Windows.Forms.Button();
+            this.btResore = new System.Windows.Forms.Button();
+            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.tlpMain.SuspendLayout();
+            this.pnlSpecBrowse.SuspendLayout();
+            this.pnlSpecs.SuspendLayout();
+            this.tlpSpecs00_390.SuspendLayout();
+            this.tlpSpecs391_437.SuspendLayout();
+            this.pnlCommands.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tlpMain
+            // 
+            this.tlpMain.ColumnCount = 2;
+            this.tlpMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.tlpMain.Controls.Add(this.pnlSpecBrowse, 0, 0);
+            this.tlpMain.Controls.Add(this.pnlSpecs, 0, 1);
+            this.tlpMain.Controls.Add(this.tbSpecData, 1, 1);
+            this.tlpMain.Controls.Add(this.pnlCommands, 0, 2);
+            this.tlpMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlpMain.Location = new System.Drawing.Point(0, 0);
+            this.tlpMain.Name = "tlpMain";
+            this.tlpMain.RowCount = 3;
+            this.tlpMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tlpMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
+            this.tlpMain.SetColumnSpan(this.pnlCommands, 2);
+            this.tlpMain.Size = new System.Drawing.Size(584, 562);
+            this.tlpMain.TabIndex = 0;
+            // 
+            // pnlSpecBrowse
+            // 
+            this.pnlSpecBrowse.Controls.Add(this.lbl_tbSpecN);
+            this.pnlSpecBrowse.Controls.Add(this.tbSpecN);
+            this.pnlSpecBrowse.Controls.Add(this.btGoToSpecN);
+            this.pnlSpecBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlSpecBrowse.Name = "pnlSpecBrowse";
+            this.pnlSpecBrowse.TabIndex = 0;
+            // 
+            // lbl_tbSpecN
+            // 
+            this.lbl_tbSpecN.AutoSize = true;
+            this.lbl_tbSpecN.Location = new System.Drawing.Point(3, 8);
+            this.lbl_tbSpecN.Name = "lbl_tbSpecN";
+            this.lbl_tbSpecN.Size = new System.Drawing.Size(107, 13);
+            this.lbl_tbSpecN.TabIndex = 0;
+            this.lbl_tbSpecN.Text = "Номер спецификации";
+            // 
+            // tbSpecN
+            // 
+            this.tbSpecN.Location = new System.Drawing.Point(130, 5);
+            this.tbSpecN.Name = "tbSpecN";
+            this.tbSpecN.Size = new System.Drawing.Size(60, 20);
+            this.tbSpecN.TabIndex = 1;
+            // 
+            // btGoToSpecN
+            // 
+            this.btGoToSpecN.Location = new System.Drawing.Point(196, 3);
+            this.btGoToSpecN.Name = "btGoToSpecN";
+            this.btGoToSpecN.Size = new System.Drawing.Size(75, 23);
+            this.btGoToSpecN.TabIndex = 2;
+            this.btGoToSpecN.Text = "Перейти";
+            this.btGoToSpecN.UseVisualStyleBackColor = true;
+            this.btGoToSpecN.Click += new System.EventHandler(this.btGoToSpecN_Click);
+            // 
+            // pnlSpecs
+            // 
+            this.pnlSpecs.AutoScroll = true;
+            this.pnlSpecs.Controls.Add(this.tlpSpecs391_437);
+            this.pnlSpecs.Controls.Add(this.tlpSpecs00_390);
+            this.pnlSpecs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlSpecs.Name = "pnlSpecs";
+            this.pnlSpecs.TabIndex = 1;
+            // 
+            // tlpSpecs00_390
+            // 
+            this.tlpSpecs00_390.AutoSize = true;
+            this.tlpSpecs00_390.ColumnCount = 1;
+            this.tlpSpecs00_390.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpSpecs00_390.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tlpSpecs00_390.Name = "tlpSpecs00_390";
+            this.tlpSpecs00_390.TabIndex = 0;
+            // 
+            // tlpSpecs391_437
+            // 
+            this.tlpSpecs391_437.AutoSize = true;
+            this.tlpSpecs391_437.ColumnCount = 1;
+            this.tlpSpecs391_437.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpSpecs391_437.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tlpSpecs391_437.Name = "tlpSpecs391_437";
+            this.tlpSpecs391_437.TabIndex = 1;
+            this.CreateSpecBoxes();
+            // 
+            // tbSpecData
+            // 
+            this.tbSpecData.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbSpecData.Multiline = true;
+            this.tbSpecData.Name = "tbSpecData";
+            this.tbSpecData.ReadOnly = true;
+            this.tbSpecData.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.tbSpecData.TabIndex = 2;
+            // 
+            // pnlCommands
+            // 
+            this.pnlCommands.Controls.Add(this.btSend);
+            this.pnlCommands.Controls.Add(this.btCheck);
+            this.pnlCommands.Controls.Add(this.btResore);
+            this.pnlCommands.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlCommands.Name = "pnlCommands";
+            this.pnlCommands.TabIndex = 3;
+            // 
+            // btSend
+            // 
+            this.btSend.Location = new System.Drawing.Point(3, 5);
+            this.btSend.Name = "btSend";
+            this.btSend.Size = new System.Drawing.Size(120, 23);
+            this.btSend.TabIndex = 0;
+            this.btSend.Text = "Загрузить в весы";
+            this.btSend.UseVisualStyleBackColor = true;
+            this.btSend.Click += new System.EventHandler(this.btSend_Click);
+            // 
+            // btCheck
+            // 
+            this.btCheck.Location = new System.Drawing.Point(129, 5);
+            this.btCheck.Name = "btCheck";
+            this.btCheck.Size = new System.Drawing.Size(120, 23);
+            this.btCheck.TabIndex = 1;
+            this.btCheck.Text = "Проверить";
+            this.btCheck.UseVisualStyleBackColor = true;
+            this.btCheck.Click += new System.EventHandler(this.btCheck_Click);
+            // 
+            // btResore
+            // 
+            this.btResore.Location = new System.Drawing.Point(255, 5);
+            this.btResore.Name = "btResore";
+            this.btResore.Size = new System.Drawing.Size(120, 23);
+            this.btResore.TabIndex = 2;
+            this.btResore.Text = "Восстановить";
+            this.btResore.UseVisualStyleBackColor = true;
+            this.btResore.Click += new System.EventHandler(this.btResore_Click);
+            // 
+            // errorProvider
+            // 
+            this.errorProvider.ContainerControl = this;
+            // 
+            // frmSpecs
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(584, 562);
+            this.Controls.Add(this.tlpMain);
+            this.Name = "frmSpecs";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Спецификации весов";
+            this.tlpMain.ResumeLayout(false);
+            this.pnlSpecBrowse.ResumeLayout(false);
+            this.pnlSpecBrowse.PerformLayout();
+            this.pnlSpecs.ResumeLayout(false);
+            this.pnlSpecs.PerformLayout();
+            this.tlpSpecs00_390.ResumeLayout(false);
+            this.tlpSpecs391_437.ResumeLayout(false);
+            this.pnlCommands.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
         private System.Windows.Forms.TextBox tbSpecData;
         private System.Windows.Forms.Panel pnlSpecs;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using ScaleExpert.Data.Base;
-using PelnoTro.ScaleExpertCommon;
 
 namespace Scale_Expert.Forms
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.IO;
 
-using Scale_Expert.Tools;
 using ScaleExpertCommon.Data;
 
 namespace Scale_Expert.Reports
