@@ -345,6 +345,7 @@ namespace Scale_Expert
             this.reportPLUDailyToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.reportPLUDailyToolStripMenuItem.Text = "Дневной отчет";
             this.reportPLUDailyToolStripMenuItem.ToolTipText = "Выгруженные начиная с выбранной даты и позже";
+            this.reportPLUDailyToolStripMenuItem.Click += new System.EventHandler(this.salesReportToolStripMenuItem_Click);
             // 
             // reportPLUTermToolStripMenuItem
             // 
@@ -352,6 +353,7 @@ namespace Scale_Expert
             this.reportPLUTermToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.reportPLUTermToolStripMenuItem.Text = "Периодичный отчет";
             this.reportPLUTermToolStripMenuItem.ToolTipText = "Выгруженные начиная с выбранной даты и позже";
+            this.reportPLUTermToolStripMenuItem.Click += new System.EventHandler(this.salesReportToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -382,6 +384,7 @@ namespace Scale_Expert
             this.reportGroupDailyToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.reportGroupDailyToolStripMenuItem.Text = "Дневной отчет";
             this.reportGroupDailyToolStripMenuItem.ToolTipText = "Выгруженные начиная с выбранной даты и позже";
+            this.reportGroupDailyToolStripMenuItem.Click += new System.EventHandler(this.salesReportToolStripMenuItem_Click);
             // 
             // reportGroupTermToolStripMenuItem
             // 
@@ -389,6 +392,7 @@ namespace Scale_Expert
             this.reportGroupTermToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.reportGroupTermToolStripMenuItem.Text = "Периодичный отчет";
             this.reportGroupTermToolStripMenuItem.ToolTipText = "Выгруженные начиная с выбранной даты и позже";
+            this.reportGroupTermToolStripMenuItem.Click += new System.EventHandler(this.salesReportToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
             // 
@@ -421,6 +425,7 @@ namespace Scale_Expert
             this.reportDepartDailyToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
             this.reportDepartDailyToolStripMenuItem.Text = "Дневной отчет";
             this.reportDepartDailyToolStripMenuItem.ToolTipText = "Выгруженные начиная с выбранной даты и позже";
+            this.reportDepartDailyToolStripMenuItem.Click += new System.EventHandler(this.salesReportToolStripMenuItem_Click);
             // 
             // reportDepartMonthlyToolStripMenuItem
             // 
@@ -428,6 +433,7 @@ namespace Scale_Expert
             this.reportDepartMonthlyToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
             this.reportDepartMonthlyToolStripMenuItem.Text = "Ежемесячный отчет";
             this.reportDepartMonthlyToolStripMenuItem.ToolTipText = "Выгруженные начиная с выбранной даты и позже";
+            this.reportDepartMonthlyToolStripMenuItem.Click += new System.EventHandler(this.salesReportToolStripMenuItem_Click);
             // 
             // reportDepartTermToolStripMenuItem
             // 
@@ -435,6 +441,7 @@ namespace Scale_Expert
             this.reportDepartTermToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
             this.reportDepartTermToolStripMenuItem.Text = "Периодичный отчет";
             this.reportDepartTermToolStripMenuItem.ToolTipText = "Выгруженные начиная с выбранной даты и позже";
+            this.reportDepartTermToolStripMenuItem.Click += new System.EventHandler(this.salesReportToolStripMenuItem_Click);
             // 
             // reportDepartLastMonthToolStripMenuItem
             // 
@@ -442,6 +449,7 @@ namespace Scale_Expert
             this.reportDepartLastMonthToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
             this.reportDepartLastMonthToolStripMenuItem.Text = "Отчет за прошлый месяц";
             this.reportDepartLastMonthToolStripMenuItem.ToolTipText = "Выгруженные начиная с выбранной даты и позже";
+            this.reportDepartLastMonthToolStripMenuItem.Click += new System.EventHandler(this.salesReportToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
             // 

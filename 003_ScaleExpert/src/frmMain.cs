@@ -89,8 +89,6 @@ namespace Scale_Expert
 
                 CScaleType ScaleType;
 
-                int index = 1;
-
                 foreach (ScaleDataSet.T_GROUPSCALERow GroupScaleRow in Globals.ScaleReference.DataSet.T_GROUPSCALE.Rows)
                 {
                     
@@ -103,93 +101,93 @@ namespace Scale_Expert
                     }
                     if (visible)
                     {
-                        tvScaleGroup.Nodes[0].Nodes.Insert(index++, "[GroupScale]" + GroupScaleRow.NUM, GroupScaleRow.NAME.ToString(), "GroupScale", "GroupScale");
+                        tvScaleGroup.Nodes[0].Nodes.Add("[GroupScale]" + GroupScaleRow.NUM, GroupScaleRow.NAME.ToString(), "GroupScale", "GroupScale");
 
                         ScaleType = Globals.ScaleReference.GetScaleTypeByID(GroupScaleRow.F_SCALETYPE);
 
-                        tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Scale]" + GroupScaleRow.NUM, "Весы", "Scale", "Scale");
+                        tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Scale]" + GroupScaleRow.NUM, "Весы", "Scale", "Scale");
 
                         if (ScaleType.HaveShop == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Shop]" + GroupScaleRow.NUM, "Магазины", "Shop", "Shop");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Shop]" + GroupScaleRow.NUM, "Магазины", "Shop", "Shop");
                         }
 
                         if (ScaleType.HaveAdvert == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Advert]" + GroupScaleRow.NUM, "Реклама", "Advert", "Advert");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Advert]" + GroupScaleRow.NUM, "Реклама", "Advert", "Advert");
                         }
 
                         if (ScaleType.HaveClerk == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Clerk]" + GroupScaleRow.NUM, "Продавцы", "Clerk", "Clerk");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Clerk]" + GroupScaleRow.NUM, "Продавцы", "Clerk", "Clerk");
                         }
 
                         if (ScaleType.HaveHTML == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[HTML]" + GroupScaleRow.NUM, "Веб-страницы", "HTML", "HTML");
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[HTMLList]" + GroupScaleRow.NUM, "Списки веб-страниц", "HTMLList", "HTMLList");
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[ScreenSaverList]" + GroupScaleRow.NUM, "Заставки", "ScreenSaverList", "ScreenSaverList");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[HTML]" + GroupScaleRow.NUM, "Веб-страницы", "HTML", "HTML");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[HTMLList]" + GroupScaleRow.NUM, "Списки веб-страниц", "HTMLList", "HTMLList");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[ScreenSaverList]" + GroupScaleRow.NUM, "Заставки", "ScreenSaverList", "ScreenSaverList");
                         }
 
                         if (ScaleType.HaveImage == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Image]" + GroupScaleRow.NUM, "Картинки", "Image", "Image");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Image]" + GroupScaleRow.NUM, "Картинки", "Image", "Image");
                         }
 
                         if (ScaleType.HaveIngredient == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Ingredient]" + GroupScaleRow.NUM, "Ингредиенты", "Ingredient", "Ingredient");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Ingredient]" + GroupScaleRow.NUM, "Ингредиенты", "Ingredient", "Ingredient");
                         }
 
                         if (ScaleType.HaveLabel == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Label]" + GroupScaleRow.NUM, "Этикетки", "Label", "Label");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Label]" + GroupScaleRow.NUM, "Этикетки", "Label", "Label");
                         }
 
                         if (ScaleType.HaveElabel == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Elabel]" + GroupScaleRow.NUM, "eLabel", "Label", "Label");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Elabel]" + GroupScaleRow.NUM, "eLabel", "Label", "Label");
                         }
 
                         if (ScaleType.HaveLogo == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Logo]" + GroupScaleRow.NUM, "Логотипы", "Logo", "Logo");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Logo]" + GroupScaleRow.NUM, "Логотипы", "Logo", "Logo");
                         }
 
                         if (ScaleType.HaveMessage == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Message]" + GroupScaleRow.NUM, "Спец. сообщения", "SpecMessage", "SpecMessage");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Message]" + GroupScaleRow.NUM, "Спец. сообщения", "SpecMessage", "SpecMessage");
                         }
 
                         if (ScaleType.HavePlace == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Place]" + GroupScaleRow.NUM, "Производители", "Place", "Place");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Place]" + GroupScaleRow.NUM, "Производители", "Place", "Place");
                         }
 
                         if (ScaleType.HaveScrollMessage == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[ScrollMessage]" + GroupScaleRow.NUM, "Строки прокрутки", "ScrollMessage", "ScrollMessage");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[ScrollMessage]" + GroupScaleRow.NUM, "Строки прокрутки", "ScrollMessage", "ScrollMessage");
                         }
 
                         if (ScaleType.HaveText == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Text]" + GroupScaleRow.NUM, "Тексты", "Text", "Text");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Text]" + GroupScaleRow.NUM, "Тексты", "Text", "Text");
                         }
 
                         if (ScaleType.HaveTray == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Tray]" + GroupScaleRow.NUM, "Лотки", "Tray", "Tray");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Tray]" + GroupScaleRow.NUM, "Лотки", "Tray", "Tray");
                         }
 
                         if (ScaleType.HaveVideo == 1)
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Video]" + GroupScaleRow.NUM, "Видео", "Video", "Video");
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[VideoList]" + GroupScaleRow.NUM, "Списки видео", "VideoList", "VideoList");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Video]" + GroupScaleRow.NUM, "Видео", "Video", "Video");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[VideoList]" + GroupScaleRow.NUM, "Списки видео", "VideoList", "VideoList");
                         }
 
                         if ((ScaleType.HaveVideo == 1) && (ScaleType.HaveHTML == 1))
                         {
-                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Multimedia]" + GroupScaleRow.NUM, "Мультимедиа", "Multimedia", "Multimedia");
+                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[Multimedia]" + GroupScaleRow.NUM, "Мультимедиа", "Multimedia", "Multimedia");
                         }
 
                         if (ScaleType.HavePLU == 1)
@@ -199,14 +197,14 @@ namespace Scale_Expert
                                 if (ScaleType.HaveDepart == 1)
                                 {
 
-                                    tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[PLU]" + GroupScaleRow.NUM, "Товары", "PLU", "PLU");
+                                    tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes.Add("[PLU]" + GroupScaleRow.NUM, "Товары", "PLU", "PLU");
 
                                     foreach (CDepart depart in Globals.ScaleReference.GetGroupScaleByID(GroupScaleRow.NUM, false).DepartList)
                                     {
-                                        tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes["[PLU]" + GroupScaleRow.NUM].Nodes.Insert(index++, "[Depart]" + depart.DepartID, "Отдел: " + depart.Name, "Depart", "Depart");
+                                        tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes["[PLU]" + GroupScaleRow.NUM].Nodes.Add("[Depart]" + depart.DepartID, "Отдел: " + depart.Name, "Depart", "Depart");
                                         foreach (CGroup group in depart.GroupList)
                                         {
-                                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes["[PLU]" + GroupScaleRow.NUM].Nodes["[Depart]" + depart.DepartID].Nodes.Insert(index++, "[Group]" + group.GroupID, "Группа товаров: " + group.Name, "Group", "Group");
+                                            tvScaleGroup.Nodes[0].Nodes["[GroupScale]" + GroupScaleRow.NUM].Nodes["[PLU]" + GroupScaleRow.NUM].Nodes["[Depart]" + depart.DepartID].Nodes.Add("[Group]" + group.GroupID, "Группа товаров: " + group.Name, "Group", "Group");
                                         }
                                     }
 
@@ -1998,6 +1996,32 @@ namespace Scale_Expert
             frmPingScale ping = new frmPingScale();
             ping.ShowDialog();
             ping.Dispose();
+        }
+
+        /// <summary>
+        /// Sales reports (Инструменты → Отчеты): fetches the report of the item's kind from the
+        /// chosen scale and shows the rows of its last download for the item's period.
+        /// </summary>
+        private void salesReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ToolStripItem item = (ToolStripItem)sender;
+            string kind = item.Name.Contains("PLU") ? "PLU" : item.Name.Contains("Group") ? "GroupPLU" : "Depart";
+            string period = item.Name.Contains("Daily") ? "DAILY" : item.Name.Contains("LastMonth") ? "LASTMONTH" : item.Name.Contains("Monthly") ? "MONTHLY" : "TERM";
+            CScale scale = frmScaleList.SelectScale(null);
+            if (scale == null) return;
+            Thread thread = new Thread(frmLoading.LoadFrm);
+            Globals.LoadingData = true;
+            thread.Start("Выгрузка отчета из весов. Подождите");
+            try { CServerCommunication.GetReportFromScale(scale.ScaleID, "Report" + kind); } catch { }
+            Globals.ScaleReference.UpdateReports();
+            string key = kind == "PLU" ? "F_PLU" : kind == "GroupPLU" ? "F_GROUP" : "F_DEPART";
+            DataRow[] rows = Globals.ScaleReference.DataSet.Tables["T_REPORT" + kind.ToUpper()].Select("F_SCALE = " + scale.ScaleID, "DATETIMEDOWNLOAD DESC, " + key);
+            string name = kind == "PLU" ? "PLUNAME" : kind == "GroupPLU" ? "GROUPPLUNAME" : "DEPARTNAME";
+            StringBuilder text = new StringBuilder();
+            foreach (DataRow row in rows.Where(r => r["DATETIMEDOWNLOAD"].Equals(rows[0]["DATETIMEDOWNLOAD"])))
+                text.AppendFormat("{0} - {1}: количество {2}, вес {3}, сумма {4}\n", row[key], row[name], row[period + "PCS"], row[period + "WEIGHT"], row[period + "ACTUALPRICE"]);
+            using (frmSendReport frm = new frmSendReport(item.OwnerItem.Text + ", " + item.Text.ToLower() + ": " + scale.Name, text.ToString()))
+                frm.ShowDialog();
         }
 
         private void contextMenuGroupScale_Opening(object sender, CancelEventArgs e)
