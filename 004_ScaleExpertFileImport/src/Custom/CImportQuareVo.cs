@@ -214,12 +214,12 @@ namespace ScaleExpert.FileImport.Custom
                 Tare = plucolumns[17] == "" ? null : (decimal?)Convert.ToDecimal(plucolumns[17]),
                 Quantity = plucolumns[18] == "" ? null : (decimal?)Convert.ToDecimal(plucolumns[18]),
                 def_QuanSymbol = plucolumns[19] == "" ? null : (int?)Convert.ToInt32(plucolumns[19]),
-                Ingredient = plucolumns[20] == "" ? "" : plucolumns[20].Replace("\t\t", "\n \n").Replace('\t', '\n'),
+                Ingredient = "",
 
             };
             // SplitBy and the ingredient font from the configuration control how the ingredient
             // text is broken up.
-            FillIngridient(plu, plu.Ingredient, _config.SplitBy, _config.IngridientFont.ToString());
+            FillIngridient(plu, plucolumns[20].Replace("\t\t", "\n \n").Replace('\t', '\n'), _config.SplitBy, _config.IngridientFont.ToString());
 
             if (plucolumns.Length == 30)
             {

@@ -1397,6 +1397,8 @@ namespace ScaleExpertCommon.References
             // The flag is stored as 1 or 0 in DOWNLOAD.
             int DownloadValue = Download ? 1 : 0;
 
+            // The rows are read anew first: each row below is saved whole, so a stale one would undo later changes.
+            UpdateGS_PLUAll();
             foreach (var ObjRow in DataSet.T_GS_PLU.Where(x => x.F_GROUPSCALE == GroupScaleID))
             {
                 // Ручноая синхронизация не может менять статус принудительной синхронизации
@@ -1422,7 +1424,7 @@ namespace ScaleExpertCommon.References
             catch { }
 
             // The group's own Download flag is set to the same 0/1 value as its PLUs.
-            t_GroupScale_adapter.Update(obj.NUM, obj.NAME, DESCRIP, obj.F_SCALETYPE, obj.F_CODEPAGE, DownloadValue, GroupScaleID);
+            t_GroupScale_adapter.Update(obj.NUM, obj.NAME, DESCRIP, obj.F_SCALETYPE, obj.IsF_CODEPAGENull() ? null : (int?)obj.F_CODEPAGE, DownloadValue, GroupScaleID);
         }
 
         public void ManualUpdateGS_PLUSetDownload(bool Download, int GroupScaleID)
