@@ -3,18 +3,18 @@
 # Prints the closing line "N passed, N failed"; exits non-zero when a step or a test fails.
 set -e
 cd "$(dirname "$0")"
-PKGS="mono-complete mono-4.0-service firebird3.0-server firebird3.0-utils xvfb imagemagick python3-pyftpdlib python3-aiosmtpd"
+PKGS="mono-complete mono-4.0-service firebird3.0-server firebird3.0-utils xvfb imagemagick python3-pyftpdlib python3-aiosmtpd gcc libc6-dev slapd ldap-utils"
 MISSING=$(for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$MISSING" ]; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y $MISSING
 fi
 dotnet build ScaleExpert.sln
+gcc -shared -fPIC -O2 -o stubs/iomap/iomap.so stubs/iomap/iomap.c -ldl
 bash db/setup.sh create
 RUNNER=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 set +e
-export MONO_IOMAP=all
-mono "$RUNNER" tests/bin/Debug/ScaleExpert.Tests.dll -xml /tmp/scale-expert-tests.xml
+LD_PRELOAD="$PWD/stubs/iomap/iomap.so" mono "$RUNNER" tests/bin/Debug/ScaleExpert.Tests.dll -xml /tmp/scale-expert-tests.xml
 RC=$?
 set -e
 python3 - <<'PY'

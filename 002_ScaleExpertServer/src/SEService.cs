@@ -204,6 +204,10 @@ namespace Scale_Expert_Server
                 }
                 socketEvent.Set();
             }
+            catch (ObjectDisposedException)
+            {
+                // OnStop closed the listener: the pending accept ends here.
+            }
         }
 
         /// <summary>
@@ -817,10 +821,9 @@ namespace Scale_Expert_Server
 
                     ScaleExpertCommon.BusinessEntities.CGroupScale selectedScales = Globals.ScaleReference.GetGroupScaleByID(scaleGroupId, false, Scale_Expert_Server.Properties.Settings.Default.ServerIP, ref Globals.ScaleReference, Globals.connection, new ScaleExpertCommon.LogMessageSM300Con(Globals.WriteToLogM300Con), new ScaleExpertCommon.LogMessageOccurance(Globals.WriteToLog), new ScaleExpertCommon.DataLogMessageOccurance(Globals.WriteToDataLog), new ScaleExpertCommon.DataLogClearOccurance(Globals.ClearDataLog), new ScaleExpertCommon.ErrorOccurance(Globals.WriteToLog), Scale_Expert_Server.Properties.Settings.Default.RetailConnectFolder, Globals.MetlerDriverFolder);
 
-                    selectedScales.LoadPresetKeys = loadPresetKeys;
-
                     try
                     {
+                        selectedScales.LoadPresetKeys = loadPresetKeys;
                         if (runUser == null)
                             throw new ArgumentNullException("user");
 

@@ -343,13 +343,13 @@ namespace Scale_Expert {
                 base.Columns.Add(this.columnWEIGHED);
                 this.columnSALEBYDATE = new global::System.Data.DataColumn("SALEBYDATE", typeof(int));
                 base.Columns.Add(this.columnSALEBYDATE);
-                this.columnSALEBYTIME = new global::System.Data.DataColumn("SALEBYTIME", typeof(global::System.DateTime));
+                this.columnSALEBYTIME = new global::System.Data.DataColumn("SALEBYTIME", typeof(global::System.TimeSpan));
                 base.Columns.Add(this.columnSALEBYTIME);
                 this.columnINPUTSALEBYTIME = new global::System.Data.DataColumn("INPUTSALEBYTIME", typeof(int));
                 base.Columns.Add(this.columnINPUTSALEBYTIME);
                 this.columnPACKEDDATE = new global::System.Data.DataColumn("PACKEDDATE", typeof(int));
                 base.Columns.Add(this.columnPACKEDDATE);
-                this.columnPACKEDTIME = new global::System.Data.DataColumn("PACKEDTIME", typeof(global::System.DateTime));
+                this.columnPACKEDTIME = new global::System.Data.DataColumn("PACKEDTIME", typeof(global::System.TimeSpan));
                 base.Columns.Add(this.columnPACKEDTIME);
                 this.columnINPUTPACKEDTIME = new global::System.Data.DataColumn("INPUTPACKEDTIME", typeof(int));
                 base.Columns.Add(this.columnINPUTPACKEDTIME);
@@ -1063,10 +1063,10 @@ namespace Scale_Expert {
 
             public global::System.DateTime SALEBYTIME {
                 get {
-                    try { return ((global::System.DateTime)(this[this.tableDB_ARTICLE.SALEBYTIMEColumn])); }
+                    try { return new global::System.DateTime().Add(((global::System.TimeSpan)(this[this.tableDB_ARTICLE.SALEBYTIMEColumn]))); }
                     catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'SALEBYTIME\' in table \'DB_ARTICLE\' is DBNull.", e); }
                 }
-                set { this[this.tableDB_ARTICLE.SALEBYTIMEColumn] = value; }
+                set { this[this.tableDB_ARTICLE.SALEBYTIMEColumn] = value.TimeOfDay; }
             }
 
             public int INPUTSALEBYTIME {
@@ -1087,10 +1087,10 @@ namespace Scale_Expert {
 
             public global::System.DateTime PACKEDTIME {
                 get {
-                    try { return ((global::System.DateTime)(this[this.tableDB_ARTICLE.PACKEDTIMEColumn])); }
+                    try { return new global::System.DateTime().Add(((global::System.TimeSpan)(this[this.tableDB_ARTICLE.PACKEDTIMEColumn]))); }
                     catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'PACKEDTIME\' in table \'DB_ARTICLE\' is DBNull.", e); }
                 }
-                set { this[this.tableDB_ARTICLE.PACKEDTIMEColumn] = value; }
+                set { this[this.tableDB_ARTICLE.PACKEDTIMEColumn] = value.TimeOfDay; }
             }
 
             public int INPUTPACKEDTIME {

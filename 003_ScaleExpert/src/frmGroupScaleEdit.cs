@@ -126,7 +126,9 @@ namespace Scale_Expert
             // Пустая кодировка сохраняется как null
             m.f_CodePage = cmbCodePage.Text == "" ? null : (int?)cmbCodePage.SelectedValue;
             m.Download = cbDownload.Checked ? 1 : 0;
-            m.GroupPLUList.Clear();
+            // Группы товаров, которых нет в списке (не доступны пользователю), остаются как были
+            foreach (int id in GroupPLUIDs)
+                m.GroupPLUList.Remove(id);
             foreach (int index in clbGroupPLU.CheckedIndices)
                 m.GroupPLUList.Add(GroupPLUIDs[index]);
         }

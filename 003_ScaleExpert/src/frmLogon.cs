@@ -22,11 +22,24 @@ namespace Scale_Expert
 
         /// <summary>
         /// Пользователь с этим логином и паролем или null.
-        /// Пароль хранится как хэш логина, пароля и "veltatro"
+        /// Пароль хранится как хэш логина, пароля и "veltatro";
+        /// пароль пользователя домена проверяет сервер LDAP домена, отказ приходит исключением
         /// </summary>
         public static CUser GetUser(CScaleReference reference, string login, string password)
         {
             CUser user = reference.GetUserByLogin(login);
+            if (user != null && user.FromLDAP)
+            {
+                try
+                {
+                    return CConnectorLDAP.Logon(reference.getDomainByID(user.F_Domain.Value).GetLDAP, user.DN, password) ? user : null;
+                }
+                catch (Exception ex)
+                {
+                    Globals.Log.error(ex.Message);
+                    return null;
+                }
+            }
             if (user != null && user.Hash == Globals.GetHashCode32(login + password + "veltatro"))
             {
                 return user;
