@@ -14,8 +14,13 @@ gcc -shared -fPIC -O2 -o stubs/iomap/iomap.so stubs/iomap/iomap.c -ldl
 bash db/setup.sh create
 RUNNER=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 set +e
+# The client's forms need a display: a virtual one for the run.
+Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+XVFB=$!
+export DISPLAY=:97
 LD_PRELOAD="$PWD/stubs/iomap/iomap.so" mono "$RUNNER" tests/bin/Debug/ScaleExpert.Tests.dll -xml /tmp/scale-expert-tests.xml
 RC=$?
+kill $XVFB
 set -e
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
