@@ -595,8 +595,9 @@ namespace ScaleExpertCommon.ScaleTypes
 		protected int GetNameString(string FontStr, string NameStr, ref byte[] ResultStr)
 		{
 			int j = 0;
-			string[] strName = NameStr.Split('\n');
-			string[] strFont = FontStr.Split('\n');
+			// The editors end every line with "\n": the empty tail is no line of its own.
+			string[] strName = NameStr.TrimEnd('\n').Split('\n');
+			string[] strFont = FontStr.TrimEnd('\n').Split('\n');
 
 			for (int i = 0; i < strName.Length; i++)
 			{
