@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -14,7 +13,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>The client's import from a Scale Expert v1 database (frmMain, SE1DataSet), issue 20.</summary>
+    /// <summary>The client's import from a Scale Expert v1 database (frmMain, SE1DataSet), issue 20. Needs an X display (DISPLAY).</summary>
     [Collection("db")]
     public class SE1ImportTests
     {
@@ -32,16 +31,6 @@ namespace ScaleExpert.Tests
                 batch.Execute(true);
             }
             return cs;
-        }
-
-        static void NeedDisplay()
-        {
-            if (Environment.GetEnvironmentVariable("DISPLAY") != null)
-                return;
-            var x = Process.Start("Xvfb", ":93 -nolisten tcp");
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => x.Kill();
-            Thread.Sleep(1000);
-            Environment.SetEnvironmentVariable("DISPLAY", ":93");
         }
 
         // Answers the dialogs the import opens as a user would: the v1 database in the file dialog, Yes/OK to each
@@ -73,7 +62,6 @@ namespace ScaleExpert.Tests
             {
                 string cs = CreateDb(se2, Repo.Path_("db", "ScaleExpertDB.sql"), "UTF8");
                 CreateDb(se1, Repo.Path_("tests", "data", "se1-db.sql"), "NONE");
-                NeedDisplay();
                 var ui = new Thread(() =>
                 {
                     try

@@ -386,7 +386,6 @@ namespace Scale_Expert
       // 
       this.tGSHTMLBindingSource.DataMember = "T_GS_HTML";
       this.tGSHTMLBindingSource.DataSource = this.scaleDataSet;
-      this.tGSHTMLBindingSource.Sort = "NUM";
       // 
       // scaleDataSet
       // 
@@ -447,6 +446,7 @@ namespace Scale_Expert
       ((ISupportInitialize)this.GS_HTMLListDataGridView).EndInit();
       ((ISupportInitialize)this.tGSHTMLBindingSource).EndInit();
       ((ISupportInitialize)this.scaleDataSet).EndInit();
+      this.tGSHTMLBindingSource.Sort = "NUM";
       this.ResumeLayout(false);
     }
     #endregion

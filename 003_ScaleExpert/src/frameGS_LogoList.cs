@@ -350,7 +350,6 @@ namespace Scale_Expert {
             // tGSLOGOBindingSource
             tGSLOGOBindingSource.DataMember = "T_GS_LOGO";
             tGSLOGOBindingSource.DataSource = scaleDataSet;
-            tGSLOGOBindingSource.Sort = "NUM";
             // scaleDataSet
             scaleDataSet.DataSetName = "ScaleDataSet";
             scaleDataSet.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
@@ -405,6 +404,7 @@ namespace Scale_Expert {
             ((ISupportInitialize)GS_LogoListDataGridView).EndInit();
             ((ISupportInitialize)tGSLOGOBindingSource).EndInit();
             ((ISupportInitialize)scaleDataSet).EndInit();
+            tGSLOGOBindingSource.Sort = "NUM";
             ResumeLayout(false);
         }
     }

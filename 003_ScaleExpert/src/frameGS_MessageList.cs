@@ -414,7 +414,6 @@ namespace Scale_Expert
 			GS_MessageListDataGridView.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(GS_MessageListDataGridView_CellMouseDown);
 			tGSMESSAGEBindingSource.DataMember = "T_GS_MESSAGE";
 			tGSMESSAGEBindingSource.DataSource = scaleDataSet;
-			tGSMESSAGEBindingSource.Sort = "NUM";
 			scaleDataSet.DataSetName = "ScaleDataSet";
 			scaleDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
 			nUMDataGridViewTextBoxColumn.DataPropertyName = "NUM";
@@ -461,6 +460,7 @@ namespace Scale_Expert
 			((System.ComponentModel.ISupportInitialize)GS_MessageListDataGridView).EndInit();
 			((System.ComponentModel.ISupportInitialize)tGSMESSAGEBindingSource).EndInit();
 			((System.ComponentModel.ISupportInitialize)scaleDataSet).EndInit();
+			tGSMESSAGEBindingSource.Sort = "NUM";
 			ResumeLayout(false);
 		}
 	}

@@ -983,7 +983,6 @@ namespace Scale_Expert
       this.tGS_PLUBindingSource.DataMember = "T_GS_PLU";
       this.tGS_PLUBindingSource.DataSource = this.scaleDataSet;
       this.tGS_PLUBindingSource.Filter = "";
-      this.tGS_PLUBindingSource.Sort = "NUM";
       // 
       // scaleDataSet
       // 
@@ -1281,6 +1280,7 @@ namespace Scale_Expert
       this.MenuArticles.ResumeLayout(false);
       ((System.ComponentModel.ISupportInitialize)(this.tGS_PLUBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.scaleDataSet)).EndInit();
+      this.tGS_PLUBindingSource.Sort = "NUM";
       this.ResumeLayout(false);
 
 		}

@@ -63,7 +63,6 @@ namespace Scale_Expert
             // 
             this.tGROUPSCALEBindingSource.DataMember = "T_GROUPSCALE";
             this.tGROUPSCALEBindingSource.DataSource = this.scaleDataSet;
-            this.tGROUPSCALEBindingSource.Sort = "NUM";
             // 
             // tableLayoutPanel3
             // 
@@ -249,6 +248,7 @@ namespace Scale_Expert
             ((System.ComponentModel.ISupportInitialize)(this.tGROUPSCALEBindingSource)).EndInit();
             this.tableLayoutPanel3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.GroupScaleListDataGridView)).EndInit();
+            this.tGROUPSCALEBindingSource.Sort = "NUM";
             this.tableLayoutPanel2.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -170,7 +170,6 @@ namespace Scale_Expert
             // 
             this.tHTML_LISTBindingSource.DataMember = "T_HTML_LIST";
             this.tHTML_LISTBindingSource.DataSource = this.scaleDataSet;
-            this.tHTML_LISTBindingSource.Sort = "NUM";
             // 
             // tableLayoutPanel3
             // 
@@ -527,6 +526,7 @@ namespace Scale_Expert
             ((System.ComponentModel.ISupportInitialize)(this.tHTML_LISTBindingSource)).EndInit();
             this.tableLayoutPanel3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.HTMLListListDataGridView)).EndInit();
+            this.tHTML_LISTBindingSource.Sort = "NUM";
             this.tableLayoutPanel2.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.ResumeLayout(false);

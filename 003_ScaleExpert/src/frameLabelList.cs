@@ -2018,7 +2018,6 @@ namespace Scale_Expert
             // 
             this.tLABELBindingSource.DataMember = "T_LABEL";
             this.tLABELBindingSource.DataSource = this.scaleDataSet;
-            this.tLABELBindingSource.Sort = "NUM";
             // 
             // scaleDataSet
             // 
@@ -2063,6 +2062,7 @@ namespace Scale_Expert
             this.contextMenuStripCurrentLabel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tLABELBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.scaleDataSet)).EndInit();
+            this.tLABELBindingSource.Sort = "NUM";
             this.contextMenuAddLabel.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -407,7 +407,6 @@ namespace Scale_Expert
             // 
             this.tSCALEBindingSource.DataMember = "T_SCALE";
             this.tSCALEBindingSource.DataSource = this.scaleDataSet;
-            this.tSCALEBindingSource.Sort = "NUM";
             // 
             // scaleDataSet
             // 
@@ -449,6 +448,7 @@ namespace Scale_Expert
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tSCALEBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.scaleDataSet)).EndInit();
+            this.tSCALEBindingSource.Sort = "NUM";
             this.ResumeLayout(false);
 
         }

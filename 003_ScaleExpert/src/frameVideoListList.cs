@@ -329,7 +329,6 @@ namespace Scale_Expert {
             // 
             this.tVIDEO_LISTBindingSource.DataMember = "T_VIDEO_LIST";
             this.tVIDEO_LISTBindingSource.DataSource = this.scaleDataSet;
-            this.tVIDEO_LISTBindingSource.Sort = "NUM";
             // 
             // tableLayoutPanel3
             // 
@@ -808,6 +807,7 @@ namespace Scale_Expert {
             ((ISupportInitialize)(this.tVIDEO_LISTBindingSource)).EndInit();
             this.tableLayoutPanel3.ResumeLayout(false);
             ((ISupportInitialize)(this.VideoListListDataGridView)).EndInit();
+            this.tVIDEO_LISTBindingSource.Sort = "NUM";
             this.tableLayoutPanel2.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -1148,7 +1148,7 @@ namespace Scale_Expert
                             // under the root.
                             if (iteratorVariable7.F_GROUPPLU == iteratorVariable9)
                             {
-                                GetNodeByKey(iteratorVariable9.ToString(), this.tvArticleGroups.Nodes).Nodes.Insert(index, iteratorVariable7.NUM.ToString(), iteratorVariable7.NAME.ToString());
+                                GetNodeByKey(iteratorVariable9.ToString(), this.tvArticleGroups.Nodes).Nodes.Add(iteratorVariable7.NUM.ToString(), iteratorVariable7.NAME.ToString());
                                 numArray[index] = iteratorVariable7.NUM;
                                 index++;
                                 num2--;
@@ -1641,9 +1641,8 @@ namespace Scale_Expert
             this.clearTareToolStripMenuItem.Size = new Size(0x88, 0x16);
             this.clearTareToolStripMenuItem.Text = "Очистить";
             this.clearTareToolStripMenuItem.Click += new EventHandler(this.clearTareToolStripMenuItem_Click);
-            this.tPLUBindingSource.DataMember = "T_PLU";
             this.tPLUBindingSource.DataSource = this.bindingSource1;
-            this.tPLUBindingSource.Sort = "F_GROUPPLU, NUM";
+            this.tPLUBindingSource.DataMember = "T_PLU";
             this.panel1.Controls.Add(this.cbFilter);
             this.panel1.Controls.Add(this.tbFilter);
             this.panel1.Controls.Add(this.lbFilter);
@@ -1964,6 +1963,7 @@ namespace Scale_Expert
             this.scaleDataSet.EndInit();
             this.MenuArticles.ResumeLayout(false);
             ((ISupportInitialize) this.tPLUBindingSource).EndInit();
+            this.tPLUBindingSource.Sort = "F_GROUPPLU, NUM";
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             base.ResumeLayout(false);

@@ -42,7 +42,6 @@ namespace Scale_Expert
             // 
             this.tPLUBindingSource.DataMember = "T_PLU";
             this.tPLUBindingSource.DataSource = this.dBtoScaleCompareDataSet;
-            this.tPLUBindingSource.Sort = "NUM";
             // 
             // dBtoScaleCompareDataSet
             // 
@@ -195,6 +194,7 @@ namespace Scale_Expert
             ((System.ComponentModel.ISupportInitialize)(this.dBtoScaleCompareDataSet)).EndInit();
             this.tableLayoutPanel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ComparetDataGridView)).EndInit();
+            this.tPLUBindingSource.Sort = "NUM";
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);

@@ -1763,7 +1763,6 @@ namespace Scale_Expert
             // 
             this.tGSPLUBindingSource.DataMember = "T_GS_PLU";
             this.tGSPLUBindingSource.DataSource = this.scaleDataSet;
-            this.tGSPLUBindingSource.Sort = "NUM";
             // 
             // tGROUPBindingSource
             // 
@@ -1841,6 +1840,7 @@ namespace Scale_Expert
             ((ISupportInitialize)(this.tGROUPBindingSource)).EndInit();
             ((ISupportInitialize)(this.tDEPARTBindingSource)).EndInit();
             ((ISupportInitialize)(this.tGSCLERKBindingSource)).EndInit();
+            this.tGSPLUBindingSource.Sort = "NUM";
             this.ResumeLayout(false);
         }
     }

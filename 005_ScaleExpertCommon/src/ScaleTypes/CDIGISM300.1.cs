@@ -157,6 +157,18 @@ namespace ScaleExpertCommon.ScaleTypes
 				return Convert.ToInt32(ip.Split('.')[3]) + 2000;
 		}
 
+		/// <summary>
+		/// The first free logo number of the group (ids[i] != 0: number i + 1 is taken), marked as
+		/// taken for the next logo; 0 when all are taken.
+		/// </summary>
+		public override int GetGS_LogoIDs(int[] ids)
+		{
+			int i = Array.IndexOf(ids, 0);
+			if (i < 0) return 0;
+			ids[i] = 1;
+			return i + 1;
+		}
+
 		#region Load
 		/// <summary>
 		/// Clears the scale first when it is asked to, sends all departments and groups and every
