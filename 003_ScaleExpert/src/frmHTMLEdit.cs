@@ -161,7 +161,7 @@ namespace Scale_Expert
             Data = File.ReadAllBytes(openFileDialog1.FileName);
             tbFullName.Text = Path.GetFileNameWithoutExtension(openFileDialog1.SafeFileName);
             // The file name replaces whatever follows the last "/" of the path, e.g. "/files/html/x.png".
-            tbPath.Text = tbPath.Text.Remove(tbPath.Text.LastIndexOf('/') + 1) + openFileDialog1.SafeFileName;
+            tbPath.Text = tbPath.Text.Substring(0, tbPath.Text.LastIndexOf('/') + 1) + openFileDialog1.SafeFileName;
         }
 
         private void tbHTMLID_KeyDown(object sender, KeyEventArgs e)
