@@ -13,17 +13,20 @@ dotnet build ScaleExpert.sln
 gcc -shared -fPIC -O2 -o stubs/iomap/iomap.so stubs/iomap/iomap.c -ldl
 bash db/setup.sh create
 RUNNER=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+rm -f /tmp/scale-expert-tests.xml
 set +e
 # The client's forms need a display: a virtual one for the run.
 Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
 XVFB=$!
 export DISPLAY=:97
-LD_PRELOAD="$PWD/stubs/iomap/iomap.so" mono "$RUNNER" tests/bin/Debug/ScaleExpert.Tests.dll -xml /tmp/scale-expert-tests.xml
+LD_PRELOAD="$PWD/stubs/iomap/iomap.so" mono "$RUNNER" tests/bin/Debug/ScaleExpert.Tests.dll -parallel none -xml /tmp/scale-expert-tests.xml
 RC=$?
 kill $XVFB
 set -e
 python3 - <<'PY'
-import xml.etree.ElementTree as ET
+import os, xml.etree.ElementTree as ET
+if not os.path.exists('/tmp/scale-expert-tests.xml'):
+    print("0 passed, 1 failed (the test runner ended without a result)"); raise SystemExit
 a = ET.parse('/tmp/scale-expert-tests.xml').getroot().find('assembly')
 print(f"{a.get('passed')} passed, {int(a.get('failed')) + int(a.get('errors', '0'))} failed, {a.get('skipped')} skipped")
 PY

@@ -237,7 +237,8 @@ namespace Scale_Expert
 
 		private void dgvPlace_RowEnter(object sender, DataGridViewCellEventArgs e)
 		{
-			if (dgvPlace.CurrentRow != null)
+			// Rows.Add raises RowEnter before the new row's cells are filled (Mono).
+			if (dgvPlace.CurrentRow != null && dgvPlace[1, e.RowIndex].Value != null)
 			{
 				tbPlace.Text = dgvPlace[1, e.RowIndex].Value.ToString();
 				cmbPlaceFont.Text = dgvPlace[0, e.RowIndex].Value.ToString();

@@ -357,8 +357,8 @@ namespace Scale_Expert
             // 
             // tPLACEBindingSource
             // 
-            this.tPLACEBindingSource.DataMember = "T_PLACE";
             this.tPLACEBindingSource.DataSource = this.bindingSource1;
+            this.tPLACEBindingSource.DataMember = "T_PLACE";
             // 
             // bindingSource1
             // 

@@ -463,8 +463,8 @@ namespace Scale_Expert
             // 
             // tTRAYBindingSource
             // 
-            this.tTRAYBindingSource.DataMember = "T_TRAY";
             this.tTRAYBindingSource.DataSource = this.bindingSource1;
+            this.tTRAYBindingSource.DataMember = "T_TRAY";
             // 
             // bindingSource1
             // 
