@@ -14,6 +14,7 @@ gcc -shared -fPIC -O2 -o stubs/iomap/iomap.so stubs/iomap/iomap.c -ldl
 bash db/setup.sh create
 RUNNER=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 rm -f /tmp/scale-expert-tests.xml
+rm -rf "$HOME/.local/share/Mono development team/ScaleExpert.Tests_"*   # settings a former run saved
 set +e
 # The client's forms need a display: a virtual one for the run.
 Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &

@@ -9,14 +9,10 @@ using Xunit;
 namespace ScaleExpert.Tests
 {
     /// <summary>Issue 17: a group scale's PLUs chosen in frmSelectPLU and its load from frameScaleGroup, against the
-    /// server started in-process (ServerFixture) and its stand-in SM300. Needs an X display (DISPLAY).</summary>
-    [Collection("db")]
-    public class GroupScaleTests : IClassFixture<ServerFixture>
+    /// server started in-process (ServerFixture: one per process, so these share ServerCommandTests' class) and its
+    /// stand-in SM300. Needs an X display (DISPLAY).</summary>
+    public partial class ServerCommandTests
     {
-        readonly ServerFixture server;
-
-        public GroupScaleTests(ServerFixture server) { this.server = server; }
-
         // Runs the body on an STA thread, as the client's forms run.
         static void OnUiThread(Action body)
         {
@@ -73,6 +69,7 @@ namespace ScaleExpert.Tests
         public void GroupScaleLoadFromItsFrameReachesTheScale()
         {
             string report = null;
+            Globals.ScaleReference.UpdateGS_PLUSetDownload(true, server.GroupScale);
             OnUiThread(() =>
             {
                 using (var frame = new frameScaleGroup(server.GroupScale.ToString()))

@@ -181,13 +181,24 @@ namespace ScaleExpert.Tests
             reference.UpdateAll();
             reference.UpdateGS_PLUSetDownload(true, GroupScale);
 
+            this.reference = reference;
+            this.port = port;
+            UseInClient();
+
+            service.StartAsApp();
+            for (int i = 0; i < 100 && !Listening(port); i++) Thread.Sleep(200);
+        }
+
+        readonly CScaleReference reference;
+        readonly int port;
+
+        /// <summary>Points the client's globals at this server and its user (other tests set them too).</summary>
+        public void UseInClient()
+        {
             Scale_Expert.Globals.ScaleReference = reference;
             Scale_Expert.Globals.User = reference.GetUserByID(userId);
             Scale_Expert.Properties.Settings.Default.Server = "127.0.0.1";
             Scale_Expert.Properties.Settings.Default.Port = port;
-
-            service.StartAsApp();
-            for (int i = 0; i < 100 && !Listening(port); i++) Thread.Sleep(200);
         }
 
         static bool Listening(int port)
@@ -209,15 +220,16 @@ namespace ScaleExpert.Tests
 
     /// <summary>Issue 11: the client's commands (003 CServerCommunication) against the started server.</summary>
     [Collection("db")]
-    public class ServerCommandTests : IClassFixture<ServerFixture>
+    public partial class ServerCommandTests : IClassFixture<ServerFixture>
     {
         readonly ServerFixture server;
 
-        public ServerCommandTests(ServerFixture server) { this.server = server; }
+        public ServerCommandTests(ServerFixture server) { this.server = server; server.UseInClient(); }
 
         [Fact]
         public void GroupScaleLoadAnswersOkAndTheScaleHoldsThePlus()
         {
+            Scale_Expert.Globals.ScaleReference.UpdateGS_PLUSetDownload(true, server.GroupScale);
             Assert.Equal("ОК", Scale_Expert.CServerCommunication.LoadGroupScale(server.GroupScale, false));
             Assert.True(ServerBench.ScaleHolds("127.0.0.61", server.Sm300Port, server.Plu));
             Assert.True(ServerBench.ScaleHolds("127.0.0.61", server.Sm300Port, server.Plu + 1));

@@ -216,8 +216,7 @@ namespace ScaleExpertCommon.ScaleTypes {
 
             int resultCode = 0;
             int ptr = 0;
-            // 6 header bytes plus the BCD date/time. The frame is sent only up to ptr, which is
-            // the header length here.
+            // 6 header bytes plus the BCD date/time.
             byte[] bt_sendbuf = new byte[14];
             byte[] bt_recvbuf = new byte[64];
 
@@ -230,9 +229,7 @@ namespace ScaleExpertCommon.ScaleTypes {
             bt_sendbuf[ptr++] = 0xFF;
             CConvertEx.DateTimeToBcd(bt_sendbuf, dateTime, ptr);
 
-            // Only ptr bytes are sent. ptr is still 6 at this point because DateTimeToBcd is given
-            // ptr but does not advance it.
-            Write(bt_sendbuf, ptr, errorCallback);
+            Write(bt_sendbuf, bt_sendbuf.Length, errorCallback);
             if (Read(bt_recvbuf, errorCallback) == 0) {
                 resultCode = -1;
             } else {
@@ -286,7 +283,7 @@ namespace ScaleExpertCommon.ScaleTypes {
             // The BCD date is decoded before the status byte is checked. On an error reply, or
             // when nothing is read, the returned value comes from whatever bytes are in the buffer
             // and does not reflect the failure.
-            CConvertEx.BcdToDateTime(bt_recvbuf, 0, out DateTime dateTime);
+            CConvertEx.BcdToDateTime(bt_recvbuf, 4, out DateTime dateTime);
             if (resultLen == 0) {
                 resultCode = -1;
             } else {
