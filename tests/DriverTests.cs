@@ -153,7 +153,7 @@ namespace ScaleExpert.Tests
         static IEnumerable<(int, decimal)> Prices(CGroupScale group) =>
             group.GetDataFromScale(group.ScaleList[0], new Hashtable { { "PRICE", null } }).T_PLU.Select(r => (r.NUM, r.PRICE));
 
-        [Fact(Skip = "in the whole run the price read now and then finds the socket closed: to be found")]
+        [Fact]
         public void AGroupScaleLoadsItsPlusIntoTheScaleAndReadsTheirPricesBack()
         {
             DigiScale(31);

@@ -51,7 +51,7 @@ namespace ScaleExpert.Tests
             }
         }
 
-        [Fact(Skip = "passes alone, but in the whole run the import does not end: to be found")]
+        [Fact]
         public void ImportOfTwoArticlesInOneGroupGivesTheirNamesPricesAndGroup()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -68,6 +68,7 @@ namespace ScaleExpert.Tests
                 {
                     try
                     {
+                        Globals.User = null; // as at the program's start: a user left by another test makes frmMain ask for a restart
                         using (var form = new frmMain())
                         using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                         {
