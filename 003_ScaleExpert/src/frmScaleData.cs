@@ -1,7 +1,9 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
+using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.Data;
+using ScaleExpertCommon.ScaleTypes;
 
 namespace Scale_Expert
 {
@@ -27,6 +29,12 @@ namespace Scale_Expert
 
         private void btGetScaleData_Click(object sender, EventArgs e)
         {
+            // Сервер читает данные весов, у которых есть запись T_SCALEDATA_DIGISM: весам DIGI SM
+            // без нее запись создается перед первым чтением (InsertScaleDataDIGISM перечитывает T_SCALE)
+            foreach (ScaleDataSet.T_SCALERow row in Globals.ScaleReference.DataSet.T_SCALE.Select())
+                if (Globals.ScaleReference.GetScaleDataByScaleID(row.NUM, false) == null && ScaleTypeFactory.CreateClientInstance(
+                    Globals.ScaleReference.DataSet.T_SCALETYPE.FindByNUM(Globals.ScaleReference.DataSet.T_GROUPSCALE.FindByNUM(row.F_GROUPSCALE).F_SCALETYPE)) is CDIGISM300)
+                    Globals.ScaleReference.InsertScaleDataDIGISM(new CScaleDataDIGISM(row.NUM));
             Thread thread = new Thread(frmLoading.LoadFrm);
             Globals.LoadingData = true;
             thread.Start("Чтение данных с весов. Подождите");

@@ -477,12 +477,6 @@ namespace ScaleExpertCommon.ScaleTypes
         public override void GetScaleData(CScale scale)
         {
             CScaleDataDIGISM curScaleData = ScaleReference.GetScaleDataByScaleID(scale.ScaleID, true);
-            if (curScaleData == null)
-            {
-                // The first read of a scale makes its row, which the periodic retrieval then reads too.
-                ScaleReference.InsertScaleDataDIGISM(new CScaleDataDIGISM(scale.ScaleID));
-                curScaleData = ScaleReference.GetScaleDataByScaleID(scale.ScaleID, true);
-            }
             try
             {
                 Config.ParseConfig(scale.PropertyEx);
