@@ -126,5 +126,25 @@ namespace ScaleExpert.Tests
                 }
             }
         }
+
+        // Switching the reports on (frmMain.SetReportsEnabled) saves the settings: the connection settings still at
+        // their defaults must come back after a restart (Mono wrote them blank).
+        [Fact]
+        public void SwitchingTheReportsOnKeepsTheConnectionSettings()
+        {
+            var settings = Scale_Expert.Properties.Settings.Default;
+            try
+            {
+                settings.ReportsEnabled = true;
+                settings.Save();
+                settings.Reload();
+                Assert.Equal(new object[] { true, "127.0.0.1", 1366 }, new object[] { settings.ReportsEnabled, settings.Server, settings.Port });
+            }
+            finally
+            {
+                settings.ReportsEnabled = false;
+                settings.Save();
+            }
+        }
     }
 }

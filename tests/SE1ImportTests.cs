@@ -60,8 +60,6 @@ namespace ScaleExpert.Tests
             Exception error = null;
             try
             {
-                // The settings' default (a test that saves the settings under Mono leaves this one blank).
-                Scale_Expert.Properties.Settings.Default.DefaultImagePath = "/files/img/";
                 string cs = CreateDb(se2, Repo.Path_("db", "ScaleExpertDB.sql"), "UTF8");
                 CreateDb(se1, Repo.Path_("tests", "data", "se1-db.sql"), "NONE");
                 var ui = new Thread(() =>

@@ -106,5 +106,22 @@ namespace ScaleExpert.Tests
                 Assert.Equal(new byte[] { 0x25, 0x12, 0x26, 0x10, 0x30, 0 }, reply.Skip(4).Take(6).ToArray());
             }
         }
+
+        // Service data: the server reads the scales that have a T_SCALEDATA_DIGISM row, which the form makes for a DIGI SM
+        // scale read for the first time (the stand-in holds no service record: the read is stored as unsuccessful).
+        [Fact]
+        public void ServiceDataOfAScaleReadForTheFirstTimeIsStored()
+        {
+            Assert.Null(Scale_Expert.Globals.ScaleReference.GetScaleDataByScaleID(server.Sm5000, false));
+            ScaleTools.OnSta(() =>
+            {
+                using (var form = new Scale_Expert.frmScaleData(Scale_Expert.Globals.ScaleReference.DataSet))
+                    form.GetType().GetMethod("btGetScaleData_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            });
+            var data = Scale_Expert.Globals.ScaleReference.GetScaleDataByScaleID(server.Sm5000, false);
+            Assert.NotNull(data);
+            Assert.NotNull(data.LastRetrievalDate);
+            Assert.False(data.LastRetrievalSuccessfull);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using ScaleExpertCommon.BusinessEntities;
@@ -30,11 +31,12 @@ namespace Scale_Expert
         private void btGetScaleData_Click(object sender, EventArgs e)
         {
             // Сервер читает данные весов, у которых есть запись T_SCALEDATA_DIGISM: весам DIGI SM
-            // без нее запись создается перед первым чтением (InsertScaleDataDIGISM перечитывает T_SCALE)
-            foreach (ScaleDataSet.T_SCALERow row in Globals.ScaleReference.DataSet.T_SCALE.Select())
-                if (Globals.ScaleReference.GetScaleDataByScaleID(row.NUM, false) == null && ScaleTypeFactory.CreateClientInstance(
-                    Globals.ScaleReference.DataSet.T_SCALETYPE.FindByNUM(Globals.ScaleReference.DataSet.T_GROUPSCALE.FindByNUM(row.F_GROUPSCALE).F_SCALETYPE)) is CDIGISM300)
-                    Globals.ScaleReference.InsertScaleDataDIGISM(new CScaleDataDIGISM(row.NUM));
+            // без нее запись создается перед первым чтением (InsertScaleDataDIGISM перечитывает T_SCALE,
+            // поэтому номера весов собираются заранее)
+            foreach (int scale in Globals.ScaleReference.DataSet.T_SCALE.Where(row => Globals.ScaleReference.GetScaleDataByScaleID(row.NUM, false) == null
+                    && ScaleTypeFactory.CreateClientInstance(Globals.ScaleReference.DataSet.T_SCALETYPE.FindByNUM(
+                        Globals.ScaleReference.DataSet.T_GROUPSCALE.FindByNUM(row.F_GROUPSCALE).F_SCALETYPE)) is CDIGISM300).Select(row => row.NUM).ToList())
+                Globals.ScaleReference.InsertScaleDataDIGISM(new CScaleDataDIGISM(scale));
             Thread thread = new Thread(frmLoading.LoadFrm);
             Globals.LoadingData = true;
             thread.Start("Чтение данных с весов. Подождите");
