@@ -171,6 +171,28 @@ namespace ScaleExpert.Tests
             }
         }
 
+        // The client leaves the check of a code page in use to the database (DeleteCodePage), and deletes a group scale
+        // with what belongs to it by its number alone.
+        [Fact]
+        public void ACodePageInUseIsRefusedAndAGroupScaleTakesItsScalesAlong()
+        {
+            using (var con = Repo.Connection())
+            {
+                var r = ScaleRef(con);
+                string name = U("cp");
+                r.InsertCodePage(new CCodePage { Name = name, StrVal = new System.Collections.Generic.Dictionary<char, char>() });
+                r.UpdateCodePage();
+                int cp = r.GetCodePageIDByName(name);
+                int gs = r.InsertGroupScale(new CGroupScale { Name = U("Группа"), f_ScaleType = 10, f_CodePage = cp, Download = 1 });
+                int scale = r.InsertScale(new CScale { Name = U("Весы"), f_GroupScale = gs, Property = "127.0.0.9" });
+                Assert.Throws<FbException>(() => r.DeleteCodePage(r.GetCodePageByID(cp)));
+                r.DeleteGroupScale(gs);
+                r.UpdateScale();
+                Assert.Null(r.GetScaleByID(scale));
+                r.DeleteCodePage(r.GetCodePageByID(cp));
+            }
+        }
+
         // Issue 6: load reports, preset keys, import codes
 
         [Fact]
