@@ -56,8 +56,6 @@ namespace ScaleExpertCommon.ScaleTypes
 		protected CCodePage CodePage;
 		private CPLUReference _refPLU;
 
-		private delegate int LoadRecord<T>(T record, out string error);
-
 		public CDIGISM300(ScaleDataSet.T_SCALETYPERow row) : base(row)
 		{
 		}
@@ -207,20 +205,20 @@ namespace ScaleExpertCommon.ScaleTypes
 
 			string notes = "";
 			string e;
-			if ((e = LoadItems(GroupScale.DepartList, x => true, LoadDepart, "отделов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.GroupList, x => true, LoadGroup, "групп", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.LabelList, x => x.Download == 1, LoadLabel, "этикеток", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.TextList, x => x.Download == 1, LoadText, "текстов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ShopList, x => x.Download == 1, LoadShop, "магазинов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.AdvertList, x => x.Download == 1, LoadAdvert, "реклам", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.IngredientList, x => x.Download == 1, LoadIngredient, "ингредиентов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.MessageList, x => x.Download == 1, LoadMessage, "спец. сообщений", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.PlaceList, x => x.Download == 1, LoadPlace, "мест происхождения", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ScrollMessageList, x => x.Download == 1, LoadScrollMessage, "бегущих строк", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.LogoList, x => x.Download == 1, LoadLogo, "логотипов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ClerkList, x => x.Download == 1, LoadClerk, "продавцов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ImageList, x => x.Download == 1, LoadImage, "картинок", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.PLUList, x => x.Download == 1, LoadPLU, "PLU", ref notes)) != null) return e;
+			if ((e = LoadItems(GroupScale.DepartList, x => true, LoadDepart, "отделов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.GroupList, x => true, LoadGroup, "групп", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.LabelList, x => x.Download == 1, LoadLabel, "этикеток", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.TextList, x => x.Download == 1, LoadText, "текстов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ShopList, x => x.Download == 1, LoadShop, "магазинов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.AdvertList, x => x.Download == 1, LoadAdvert, "реклам", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.IngredientList, x => x.Download == 1, LoadIngredient, "ингредиентов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.MessageList, x => x.Download == 1, LoadMessage, "спец. сообщений", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.PlaceList, x => x.Download == 1, LoadPlace, "мест происхождения", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ScrollMessageList, x => x.Download == 1, LoadScrollMessage, "бегущих строк", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.LogoList, x => x.Download == 1, LoadLogo, "логотипов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ClerkList, x => x.Download == 1, LoadClerk, "продавцов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ImageList, x => x.Download == 1, LoadImage, "картинок", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.PLUList, x => x.Download == 1, LoadPLU, "PLU", ref notes, WriteToLog)) != null) return e;
 
 			if (scale.LoadPresetKeys && scale.Keys != null)
 			{
@@ -237,35 +235,6 @@ namespace ScaleExpertCommon.ScaleTypes
 		}
 
 		/// <summary>
-		/// Sends every marked record of one list and stops at the first one the scale does not
-		/// accept: returns null when all were sent, else the error text. An error text given with
-		/// a success (a label with a bad format) is kept in notes and the load goes on.
-		/// </summary>
-		private string LoadItems<T>(IEnumerable<T> list, Func<T, bool> marked, LoadRecord<T> load, string what, ref string notes)
-		{
-			int nr = 0;
-			// A list the group does not hold (null) has nothing to send.
-			foreach (T item in list ?? Enumerable.Empty<T>())
-			{
-				if (!marked(item)) continue;
-				int res = load(item, out string error);
-				if (res != 0)
-					return error != "" ? error : string.Format("Ошибка при загрузке {0}: код ошибки {1}", what, res);
-				if (error != "")
-					notes += (notes.Length > 0 ? Environment.NewLine : "") + error;
-				nr++;
-			}
-			if (nr > 0)
-				WriteToLog("Загружено " + nr.ToString() + " " + what, false);
-			return null;
-		}
-
-		private string LoadItems<T>(IEnumerable<T> list, Func<T, bool> marked, Func<T, int> load, string what, ref string notes)
-		{
-			return LoadItems(list, marked, (T x, out string error) => { error = ""; return load(x); }, what, ref notes);
-		}
-
-		/// <summary>
 		/// Загрузка изображений
 		/// </summary>
 		public override string ImageLoadScale(CScale scale, Guid loadId)
@@ -275,7 +244,7 @@ namespace ScaleExpertCommon.ScaleTypes
 				return "Ошибка соединения с весами.";
 
 			string notes = "";
-			string e = LoadItems(GroupScale.ImageList, x => x.Download == 1, LoadImage, "картинок", ref notes);
+			string e = LoadItems(GroupScale.ImageList, x => x.Download == 1, LoadImage, "картинок", ref notes, WriteToLog);
 			CloseSocket();
 			return e ?? notes;
 		}
@@ -636,45 +605,11 @@ namespace ScaleExpertCommon.ScaleTypes
 		#region Barcode
 		/// <summary>
 		/// Converts barcode format from universal (CPLUBarcodeFormats) to scale-specific when "cb"
-		/// is set; otherwise the number passes unchanged.
+		/// is set (the SM700 driver's table); otherwise the number passes unchanged.
 		/// </summary>
 		protected int ConvertBarcodeFormat(int universalBarcodeFormat)
 		{
-			if (!Config.convertBarcodeFormat)
-				return universalBarcodeFormat;
-
-			switch (universalBarcodeFormat)
-			{
-				case ((int)CPLUBarcodeFormats.EAN13): return 0;
-				case ((int)CPLUBarcodeFormats.grEAN13ExtShort): return 1;
-				case ((int)CPLUBarcodeFormats.grEAN13ExtLong): return 1;
-				case ((int)CPLUBarcodeFormats.grEAN13TwoCChkShort): return 2;
-				case ((int)CPLUBarcodeFormats.grEAN13TwoCChkLong): return 2;
-				case ((int)CPLUBarcodeFormats.grEAN13FiveCChkShort): return 5;
-				case ((int)CPLUBarcodeFormats.grEAN13FiveCChkLong): return 5;
-				case ((int)CPLUBarcodeFormats.grCode128GS1FiveCChk): return 10;
-				case ((int)CPLUBarcodeFormats.grEAN8): return 8;
-				case ((int)CPLUBarcodeFormats.grEAN8TwoCChkShort): return 3;
-				case ((int)CPLUBarcodeFormats.grEAN8TwoCChkLong): return 3;
-				case ((int)CPLUBarcodeFormats.grEAN8FiveCChkShort): return 4;
-				case ((int)CPLUBarcodeFormats.grEAN8FiveCChkLong): return 4;
-				case ((int)CPLUBarcodeFormats.grUPCEZeroCChk): return 6;
-				case ((int)CPLUBarcodeFormats.grUPCEZeroCChkExt): return 6;
-				case ((int)CPLUBarcodeFormats.grUPCATwoCChkShort): return 7;
-				case ((int)CPLUBarcodeFormats.grUPCATwoCChkLong): return 7;
-				case ((int)CPLUBarcodeFormats.grUPCAFiveCChkShort): return 9;
-				case ((int)CPLUBarcodeFormats.grUPCAFiveCChkLong): return 9;
-				case ((int)CPLUBarcodeFormats.grITF14): return 11;
-				case ((int)CPLUBarcodeFormats.grITF14Chk): return 11;
-				case ((int)CPLUBarcodeFormats.grCode128Shipping): return 15;
-				case ((int)CPLUBarcodeFormats.grCode128ShippingChk): return 15;
-				case ((int)CPLUBarcodeFormats.grEAN13PriceEmbeddedExt2CShort): return 16;
-				case ((int)CPLUBarcodeFormats.grEAN13PriceEmbeddedExt2CLong): return 16;
-				case ((int)CPLUBarcodeFormats.grUPCAPriceEmbeddedNoAddC): return 18;
-				case ((int)CPLUBarcodeFormats.grUPCAPriceEmbeddedNoAddCChk): return 18;
-				case ((int)CPLUBarcodeFormats.grEAN13PriceEmbedded): return 17;
-				default: return universalBarcodeFormat;
-			}
+			return Config.convertBarcodeFormat ? CDIGISM700.ScaleBarcodeFormat(universalBarcodeFormat) : universalBarcodeFormat;
 		}
 
 		/// <summary>
@@ -740,26 +675,11 @@ namespace ScaleExpertCommon.ScaleTypes
 		}
 
 		/// <summary>
-		/// Converts barcode from scale: keeps the leading digits of the format and fills the rest
-		/// with zeros up to 13.
+		/// Converts barcode from scale as the SM700 driver does.
 		/// </summary>
 		protected string GetEAN(string EANfromScale, int BarcodeFormat)
 		{
-			int[] keep = { 13, 7, 7, 7, 8, 7, 7, 6, 12, 6, 7, 3, 0, 6, 8, 6, 6, 5, 4, 0, 0, 7, 7, 6, 7, 7, 6, 8, 0, 5, 8, 4, 3 };
-			try
-			{
-				if (BarcodeFormat < 0 || BarcodeFormat >= keep.Length || keep[BarcodeFormat] == 0)
-					return "";
-				if (BarcodeFormat == 10)
-					return EANfromScale.Substring(0, 7);
-				if (BarcodeFormat == 11)
-					return EANfromScale.Substring(0, 3) + "0000";
-				return EANfromScale.Substring(0, keep[BarcodeFormat]).PadRight(13, '0');
-			}
-			catch
-			{
-				throw new Exception("Ошибка, при получении штрихкода");
-			}
+			return CDIGISM700.GetEAN(EANfromScale, BarcodeFormat);
 		}
 		#endregion
 	}

@@ -30,8 +30,6 @@ namespace ScaleExpertCommon.ScaleTypes
 		private CVideoReference _refVideo;
 		private CHTMLReference _refHTML;
 
-		private delegate int LoadRecord<T>(T record, out string error);
-
 		public CDIGISM700(ScaleDataSet.T_SCALETYPERow row) : base(row)
 		{
 		}
@@ -88,23 +86,23 @@ namespace ScaleExpertCommon.ScaleTypes
 
 			string notes = "";
 			string e;
-			if ((e = LoadItems(GroupScale.LabelList, x => x.Download == 1, LoadLabel, "этикеток", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.TextList, x => x.Download == 1, LoadText, "текстов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ShopList, x => x.Download == 1, LoadShop, "магазинов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.AdvertList, x => x.Download == 1, LoadAdvert, "реклам", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.IngredientList, x => x.Download == 1, LoadIngredient, "ингредиентов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.MessageList, x => x.Download == 1, LoadMessage, "спец. сообщений", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.PlaceList, x => x.Download == 1, LoadPlace, "мест происхождения", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ScrollMessageList, x => x.Download == 1, LoadScrollMessage, "бегущих строк", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.LogoList, x => x.Download == 1, LoadLogo, "логотипов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ClerkList, x => x.Download == 1, LoadClerk, "продавцов", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ImageList, x => x.Download == 1, LoadImage, "картинок", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.VideoListList, x => x.Download == 1, LoadVideoList, "списков видео", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.HTMLListList, x => x.Download == 1, LoadHTMLList, "списков веб-страниц", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.ScreenSaverListList, x => x.Download == 1, LoadScreenSaverList, "заставок", ref notes)) != null) return e;
-			if ((e = LoadItems(GroupScale.MultimediaList, x => x.Download == 1, LoadMultimedia, "мультимедиа", ref notes)) != null) return e;
+			if ((e = LoadItems(GroupScale.LabelList, x => x.Download == 1, LoadLabel, "этикеток", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.TextList, x => x.Download == 1, LoadText, "текстов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ShopList, x => x.Download == 1, LoadShop, "магазинов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.AdvertList, x => x.Download == 1, LoadAdvert, "реклам", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.IngredientList, x => x.Download == 1, LoadIngredient, "ингредиентов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.MessageList, x => x.Download == 1, LoadMessage, "спец. сообщений", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.PlaceList, x => x.Download == 1, LoadPlace, "мест происхождения", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ScrollMessageList, x => x.Download == 1, LoadScrollMessage, "бегущих строк", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.LogoList, x => x.Download == 1, LoadLogo, "логотипов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ClerkList, x => x.Download == 1, LoadClerk, "продавцов", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ImageList, x => x.Download == 1, LoadImage, "картинок", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.VideoListList, x => x.Download == 1, LoadVideoList, "списков видео", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.HTMLListList, x => x.Download == 1, LoadHTMLList, "списков веб-страниц", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.ScreenSaverListList, x => x.Download == 1, LoadScreenSaverList, "заставок", ref notes, WriteToLog)) != null) return e;
+			if ((e = LoadItems(GroupScale.MultimediaList, x => x.Download == 1, LoadMultimedia, "мультимедиа", ref notes, WriteToLog)) != null) return e;
 			// As in the other PLU loaders, the results of the three PLU records are added.
-			if ((e = LoadItems(GroupScale.PLUList, x => x.Download == 1, x => LoadPLU(x) + LoadPLU2(x) + LoadPLU3(x), "PLU", ref notes)) != null) return e;
+			if ((e = LoadItems(GroupScale.PLUList, x => x.Download == 1, x => LoadPLU(x) + LoadPLU2(x) + LoadPLU3(x), "PLU", ref notes, WriteToLog)) != null) return e;
 
 			if (scale.LoadPresetKeys && scale.Keys != null)
 			{
@@ -119,35 +117,6 @@ namespace ScaleExpertCommon.ScaleTypes
 		}
 
 		/// <summary>
-		/// Sends every marked record of one list and stops at the first one the scale does not
-		/// accept: returns null when all were sent, else the error text. An error text given with
-		/// a success is kept in notes and the load goes on.
-		/// </summary>
-		private string LoadItems<T>(IEnumerable<T> list, Func<T, bool> marked, LoadRecord<T> load, string what, ref string notes)
-		{
-			int nr = 0;
-			// A list the group does not hold (null) has nothing to send.
-			foreach (T item in list ?? Enumerable.Empty<T>())
-			{
-				if (!marked(item)) continue;
-				int res = load(item, out string error);
-				if (res != 0)
-					return error != "" ? error : string.Format("Ошибка при загрузке {0}: код ошибки {1}", what, res);
-				if (error != "")
-					notes += (notes.Length > 0 ? Environment.NewLine : "") + error;
-				nr++;
-			}
-			if (nr > 0)
-				WriteToLog("Загружено " + nr.ToString() + " " + what, false);
-			return null;
-		}
-
-		private string LoadItems<T>(IEnumerable<T> list, Func<T, bool> marked, Func<T, int> load, string what, ref string notes)
-		{
-			return LoadItems(list, marked, (T x, out string error) => { error = ""; return load(x); }, what, ref notes);
-		}
-
-		/// <summary>
 		/// Загрузка изображений
 		/// </summary>
 		public override string ImageLoadScale(CScale scale, Guid loadId)
@@ -157,7 +126,7 @@ namespace ScaleExpertCommon.ScaleTypes
 				return "Ошибка соединения с весами.";
 
 			string notes = "";
-			string e = LoadItems(GroupScale.ImageList, x => x.Download == 1, LoadImage, "картинок", ref notes);
+			string e = LoadItems(GroupScale.ImageList, x => x.Download == 1, LoadImage, "картинок", ref notes, WriteToLog);
 			SocketDevice.Close(false, errorCallback);
 			return e ?? notes;
 		}

@@ -849,7 +849,14 @@ namespace ScaleExpertCommon.ScaleTypes
 			// scale format directly. Unlisted formats pass through unchanged as well.
 			if(!Config.convertBarcodeFormat)
 				return universalBarcodeFormat;
+			return ScaleBarcodeFormat(universalBarcodeFormat);
+		}
 
+		/// <summary>
+		/// The scale format of a universal one, unlisted formats unchanged (the SM300 driver reads the same table).
+		/// </summary>
+		internal static int ScaleBarcodeFormat(int universalBarcodeFormat)
+		{
 			switch (universalBarcodeFormat)
 			{
 				case ((int)CPLUBarcodeFormats.EAN13): return 0;
@@ -1188,7 +1195,7 @@ namespace ScaleExpertCommon.ScaleTypes
 		/// <param name="EANfromScale">Barcode from scale</param>
 		/// <param name="BarcodeFormat">Barcode format of the scale</param>
 		/// <returns>Formatted barcode data</returns>
-		protected string GetEAN(string EANfromScale, int BarcodeFormat)
+		internal static string GetEAN(string EANfromScale, int BarcodeFormat)
 		{
 			try
 			{

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using FENTETOR.RM5800;
 using FENTETOR.SM120;
 using ScaleExpertCommon.BusinessEntities;
@@ -284,6 +285,37 @@ namespace ScaleExpertCommon.ScaleTypes
 		public virtual bool CheckHTMLPath(string imagePath)
 		{
 			return true;
+		}
+
+		protected delegate int LoadRecord<T>(T record, out string error);
+
+		/// <summary>
+		/// Sends every marked record of one list (the DIGI SM drivers' loads) and stops at the first one
+		/// the scale does not accept: returns null when all were sent, else the error text. An error
+		/// text given with a success (a label with a bad format) is kept in notes and the load goes on.
+		/// </summary>
+		protected static string LoadItems<T>(IEnumerable<T> list, Func<T, bool> marked, LoadRecord<T> load, string what, ref string notes, LogMessageOccurance writeToLog)
+		{
+			int nr = 0;
+			// A list the group does not hold (null) has nothing to send.
+			foreach (T item in list ?? Enumerable.Empty<T>())
+			{
+				if (!marked(item)) continue;
+				int res = load(item, out string error);
+				if (res != 0)
+					return error != "" ? error : string.Format("Ошибка при загрузке {0}: код ошибки {1}", what, res);
+				if (error != "")
+					notes += (notes.Length > 0 ? Environment.NewLine : "") + error;
+				nr++;
+			}
+			if (nr > 0)
+				writeToLog("Загружено " + nr.ToString() + " " + what, false);
+			return null;
+		}
+
+		protected static string LoadItems<T>(IEnumerable<T> list, Func<T, bool> marked, Func<T, int> load, string what, ref string notes, LogMessageOccurance writeToLog)
+		{
+			return LoadItems(list, marked, (T x, out string error) => { error = ""; return load(x); }, what, ref notes, writeToLog);
 		}
 
 		/// <summary>
