@@ -164,6 +164,21 @@ namespace ScaleExpert.Tests
         }
 
         [Fact]
+        public void AnSm700LoadsTheArticleEditorsNameLinesAndReadsThemBack()
+        {
+            DigiScale(39);
+            // The article editor ends every name and font line with "\n".
+            var plu = Plu("C1 Apple\nGolden\n", 12.30m);
+            plu.def_Font = "30\n15\n";
+            var group = Group(11, "", new[] { plu }, 39);
+            Assert.Equal("", Load(group));
+            Assert.Equal(new[] { (plu.PLUID, 12.30m) }, Prices(group));
+            group.GetDataFromScale(group.ScaleList[0], new Hashtable { { "PLU", null } });
+            using (var command = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT NAME FROM T_PLU WHERE NUM = " + plu.PLUID, con))
+                Assert.Equal("C1 Apple\nGolden", command.ExecuteScalar());
+        }
+
+        [Fact]
         public void AnE2AnswerToAWriteBecomesTheLoadError()
         {
             DigiScale(32, "--limit", "25=1");

@@ -760,8 +760,9 @@ namespace ScaleExpertCommon.ScaleTypes
 		/// <summary>
 		/// Builds the reverse of ParseNameString: for each "\n"-separated line it writes a font
 		/// byte, a length byte and the 1251 bytes, ending the line with 0x0D or the last line with
-		/// 0x0C. FontStr must have at least as many lines as NameStr, and each font must be a
-		/// number below the table length. Returns the number of bytes written.
+		/// 0x0C. A trailing "\n" (the editors end every line with one) is no line of its own.
+		/// FontStr must have at least as many lines as NameStr, and each font must be a number
+		/// below the table length. Returns the number of bytes written.
 		/// </summary>
 		int GetNameString(string FontStr, string NameStr, ref byte[] ResultStr)
 		{
@@ -776,8 +777,8 @@ namespace ScaleExpertCommon.ScaleTypes
 
 			Encoding encd = Encoding.GetEncoding(1251);
 			string[] strSeparator = new string[] { "\n" };
-			string[] strName = NameStr.Split(strSeparator, StringSplitOptions.None);
-			string[] strFont = FontStr.Split(strSeparator, StringSplitOptions.None);
+			string[] strName = NameStr.TrimEnd('\n').Split(strSeparator, StringSplitOptions.None);
+			string[] strFont = FontStr.TrimEnd('\n').Split(strSeparator, StringSplitOptions.None);
 
 			for (int i = 0; i < strName.Length; i++)
 			{
