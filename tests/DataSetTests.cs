@@ -235,6 +235,9 @@ namespace ScaleExpert.Tests
 
                 r.DeleteKeysByScaleID(scale);
                 r.DeleteGroupScale(gs);
+                // a new database offers a layout to each editor of frmScaleEdit: SM-700, SM-300, both SM-5000, Bizerba
+                foreach (var (type, name) in new[] { (11, "SM-700"), (10, "SM-300"), (5, "5500"), (5, "5000"), (7, "Bizerba"), (8, "Bizerba") })
+                    Assert.Contains(r.DataSet.T_PRESETKEYTYPE, p => p.F_SCALETYPE == type && p.NAME.Contains(name) && p.WIDTH * p.HEIGHT > 0);
             }
         }
 
