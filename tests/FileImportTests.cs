@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using FirebirdSql.Data.FirebirdClient;
 using OfficeOpenXml;
 using Scale_Expert_Server;
@@ -211,8 +212,11 @@ namespace ScaleExpert.Tests
         public void GenericArticleTxt()
         {
             Write("Article.txt", "9205;906;Cheese\tRossiyskiy;450.50;0;5;2200101;1;;;0;0;;0;0;10;;;;;Milk, salt;;;;;17;;55;\r\n", Encoding.GetEncoding(1251));
-            InImportFolder(() => Import.ImportArticles(dir + @"\Article.txt", reference, connection, _ => { }));
+            // the client's file dialog gives a path with slashes only (the server's has a backslash: ServerTests)
+            InImportFolder(() => Import.ImportArticles(Path.Combine(dir, "Article.txt"), reference, connection, _ => { }));
             Assert.Equal(("Cheese\nRossiyskiy", 450.50m, 1, 906), Plu(9205));
+            Assert.Equal(new[] { "Article.txt", "ImportFeedback.txt", "feedback - Article.txt" },
+                Directory.GetFiles(dir).Select(f => Regex.Replace(Path.GetFileName(f), @"\d{4}-\d\d-\d\d \d\d-\d\d-\d\d - ", "")).OrderBy(f => f, StringComparer.Ordinal));
         }
 
         [Fact]

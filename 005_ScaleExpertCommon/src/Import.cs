@@ -28,15 +28,15 @@ namespace ScaleExpertCommon
         #region Загрузка товаров из файла
 
         /// <summary>
-        /// Returns the distinct group IDs seen in valid lines. filePath must contain a backslash,
-        /// or the folder split throws. The file is moved to a timestamped name after reading, so a
-        /// second run on the same path fails to open it.
+        /// Returns the distinct group IDs seen in valid lines. filePath must contain a folder, split
+        /// off at its last backslash or slash. The file is moved to a timestamped name after reading,
+        /// so a second run on the same path fails to open it.
         /// </summary>
         public static Collection<int> ImportArticles(string filePath, CScaleReference ScaleReference, FbConnection Connection, ErrorOccurance ErrorCallBack)
         {
-            // For "C:\in\plu.csv" the folder is "C:\in" and the file name is "plu.csv".
-            string importFolder = filePath.Substring(0, filePath.LastIndexOf("\\"));
-            string fileName = filePath.Replace(importFolder + "\\", string.Empty);
+            // For "C:\in\plu.csv" (or "/in/plu.csv") the folder is "C:\in" and the file name is "plu.csv".
+            string importFolder = filePath.Substring(0, filePath.LastIndexOfAny(new[] { '\\', '/' }));
+            string fileName = filePath.Substring(importFolder.Length + 1);
 
             ScaleReference.UpdateAll();
 
