@@ -83,5 +83,42 @@ namespace ScaleExpert.Tests
             Assert.Equal(new object[] { 5, m.Name, m.def_Font, m.Ingredient, m.def_IngredientFont, 45.5m },
                 new object[] { back.PLUID, back.Name, back.def_Font, back.Ingredient, back.def_IngredientFont, back.Price });
         }
+
+        [Fact]
+        public void ASearchByPluNumberInTheSelectedGroupListsThatArticle()
+        {
+            int count = -1;
+            using (var con = Repo.Connection())
+            {
+                var plus = new CPLUReference();
+                plus.LoadAll(con);
+                con.Open();
+                int group;
+                using (var next = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT COALESCE(MAX(NUM), 0) + 1 FROM T_GROUPPLU", con))
+                    group = plus.InsertGroupPLUWithID(new CGroupPLU { GroupPLUID = Convert.ToInt32(next.ExecuteScalar()), Name = "search" }, m => throw new Exception(m));
+                int plu = plus.InsertPLU(new CPLU { Name = "Сыр", Price = 1, Weighed = 1, f_GroupPLU = group }, m => throw new Exception(m));
+                try
+                {
+                    ScaleTools.OnSta(() =>
+                    {
+                        using (var f = new frmArticleSearch(con))
+                        {
+                            var tree = (TreeView)typeof(frmArticleList).GetField("tvArticleGroups", Any).GetValue(f);
+                            tree.SelectedNode = tree.Nodes.Find(group.ToString(), true)[0];
+                            ((ComboBox)ScaleTools.Field(f, "cbFilter")).SelectedIndex = 1;  // "Номер PLU"
+                            ((TextBox)ScaleTools.Field(f, "tbFilter")).Text = plu.ToString();
+                            count = ((BindingSource)typeof(frmArticleList).GetField("tPLUBindingSource", Any).GetValue(f)).Count;
+                        }
+                    });
+                }
+                finally
+                {
+                    plus.DeletePLU(plu);
+                    using (var delete = new FirebirdSql.Data.FirebirdClient.FbCommand("DELETE FROM T_GROUPPLU WHERE NUM = " + group, con))
+                        delete.ExecuteNonQuery();
+                }
+            }
+            Assert.Equal(1, count);
+        }
     }
 }

@@ -62,7 +62,7 @@ namespace Scale_Expert
                     if (this.tbFilter.Text == "")
                         this.tPLUBindingSource.Filter = filterGroup.Apply(this.tvArticleGroups.SelectedNode.Name);
                     else
-                        this.tPLUBindingSource.Filter = filterGroup.Apply(this.tvArticleGroups.SelectedNode.Name) + getSelectedFilter().Apply(this.tbFilter.Text);
+                        this.tPLUBindingSource.Filter = filterGroup.Apply(this.tvArticleGroups.SelectedNode.Name) + " AND " + getSelectedFilter().Apply(this.tbFilter.Text);
                 }
             }
         }
