@@ -27,6 +27,9 @@ namespace Scale_Expert
         {
             InitializeComponent();
             InitializeDataSources(connection, DataSet);
+            // Mono binds the combos only when the form is shown, and then selects their first row: bound now,
+            // they keep the parent and image that PrepareForm sets (none for a new group).
+            BindingContext = new BindingContext();
         }
 
         private void InitializeDataSources(FbConnection connection, ScaleDataSet DataSet)
