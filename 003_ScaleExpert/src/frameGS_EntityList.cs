@@ -164,7 +164,7 @@ namespace Scale_Expert
             tGSBindingSource = new BindingSource(components);
             nUMDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             nAMEDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
-            dOWNLOADDataGridViewTextBoxColumn = new DataGridViewCheckBoxColumn();
+            dOWNLOADDataGridViewTextBoxColumn = new DataGridViewIntCheckBoxColumn();
             tableLayoutPanel1.SuspendLayout();
             tableLayoutPanel2.SuspendLayout();
             ((ISupportInitialize)GS_ListDataGridView).BeginInit();

@@ -211,7 +211,7 @@ namespace Scale_Expert {
             scaleDataSet = new ScaleDataSet();
             nUMDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             nAMEDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
-            dOWNLOADDataGridViewTextBoxColumn = new DataGridViewCheckBoxColumn();
+            dOWNLOADDataGridViewTextBoxColumn = new DataGridViewIntCheckBoxColumn();
             fLOGODataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             fGROUPSCALEDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             dATADataGridViewImageColumn = new DataGridViewImageColumn();

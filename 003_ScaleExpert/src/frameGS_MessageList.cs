@@ -284,7 +284,7 @@ namespace Scale_Expert
 			nUMDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			nAMEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			fONTDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			dOWNLOADDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+			dOWNLOADDataGridViewTextBoxColumn = new DataGridViewIntCheckBoxColumn();
 			fMESSAGEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			fGROUPSCALEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			tableLayoutPanel2.SuspendLayout();

@@ -695,8 +695,8 @@ namespace Scale_Expert
       this.tOTALMULTIBAR2FORMATDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.fGSPLUDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.nAMEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-      this.dOWNLOADDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-      this.DOWNLOADED = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+      this.dOWNLOADDataGridViewTextBoxColumn = new DataGridViewIntCheckBoxColumn();
+      this.DOWNLOADED = new DataGridViewIntCheckBoxColumn();
       this.tableLayoutPanel2.SuspendLayout();
       this.tableLayoutPanel1.SuspendLayout();
       this.tableLayoutPanel3.SuspendLayout();

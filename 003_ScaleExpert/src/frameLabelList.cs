@@ -1784,7 +1784,7 @@ namespace Scale_Expert
             this.fGROUPSCALEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nAMEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dATADataGridViewImageColumn = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dOWNLOADDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dOWNLOADDataGridViewTextBoxColumn = new DataGridViewIntCheckBoxColumn();
             this.contextMenuStripCurrentLabel = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.exportToBinaryFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tLABELBindingSource = new System.Windows.Forms.BindingSource(this.components);

@@ -54,7 +54,7 @@ namespace Scale_Expert
             this.ScaleListDataGridView = new System.Windows.Forms.DataGridView();
             this.nUMDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nAMEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.DOWNLOAD = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.DOWNLOAD = new DataGridViewIntCheckBoxColumn();
             this.fGROUPSCALEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pROPERTYDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pROPERTYEXDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
