@@ -49,9 +49,8 @@ namespace ScaleExpert.Tests
             if (reference.GetUserByLogin("admin") == null)
                 reference.InsertUser(new CUser { Name = "АДМИНИСТРАТОР ПО УМОЛЧАНИЮ", Login = "admin", Hash = "adminadminveltatro".Aggregate(unchecked((int)2166136261), (h, c) => unchecked((h ^ c) * 16777619)), F_UserRole = 1 });
             reference.UpdateAll();
-            // New groups get generator numbers after the fixed group numbers the files give, and the admin sees groups
-            // 1 and 97, which the formats that link their groups to the admin share with formats that do not.
-            Sql("SELECT GEN_ID(GEN_T_GROUPPLU_ID, MAXVALUE(0, (SELECT COALESCE(MAX(NUM), 0) FROM T_GROUPPLU) - GEN_ID(GEN_T_GROUPPLU_ID, 0))) FROM RDB$DATABASE");
+            // The admin sees groups 1 and 97, which the formats that link their groups to the admin share with formats
+            // that do not.
             Sql("INSERT INTO C_USER_GROUPPLU (F_USER, F_GROUPPLU) SELECT @p0, NUM FROM T_GROUPPLU G WHERE NUM IN (1, 97) AND NOT EXISTS (SELECT 1 FROM C_USER_GROUPPLU C WHERE C.F_USER = @p0 AND C.F_GROUPPLU = G.NUM)", reference.GetUserIDByLogin("admin"));
             groupsBefore = Ints("SELECT NUM FROM T_GROUPPLU");
         }
