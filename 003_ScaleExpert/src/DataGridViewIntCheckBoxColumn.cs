@@ -9,13 +9,16 @@ namespace Scale_Expert
     /// Колонка флажков над целым полем (TrueValue "1", FalseValue "0"). Mono's check-box cell
     /// draws and toggles bool values only and leaves TrueValue/FalseValue aside: this cell draws
     /// and toggles the bound value against them. A click still begins an edit first, so a
-    /// CellBeginEdit handler can cancel it.
+    /// CellBeginEdit handler can cancel it; the edit then ends with the new value, so a
+    /// CellEndEdit handler sees it.
     /// </summary>
     public class DataGridViewIntCheckBoxColumn : DataGridViewCheckBoxColumn
     {
         public DataGridViewIntCheckBoxColumn()
         {
             CellTemplate = new IntCheckBoxCell();
+            TrueValue = "1";
+            FalseValue = "0";
         }
 
         class IntCheckBoxCell : DataGridViewCheckBoxCell
@@ -30,12 +33,19 @@ namespace Scale_Expert
                         IsTrue ? CheckBoxState.CheckedNormal : CheckBoxState.UncheckedNormal);
             }
 
+            // Mono begins an edit when the current cell is clicked again; that one is ended first.
             protected override void OnContentClick(DataGridViewCellEventArgs e)
             {
                 object value = IsTrue ? FalseValue : TrueValue;
-                if (!ReadOnly && DataGridView.BeginEdit(false) && DataGridView.EndEdit())
+                if (!ReadOnly && DataGridView.EndEdit() && DataGridView.BeginEdit(false))
+                {
                     Value = value;
+                    DataGridView.EndEdit();
+                }
             }
+
+            // What the grid commits when the edit ends: the state the cell holds and shows.
+            public override object GetEditingCellFormattedValue(DataGridViewDataErrorContexts context) => IsTrue;
         }
     }
 }

@@ -241,7 +241,7 @@ namespace Scale_Expert
       this.scaleDataSet = new ScaleDataSet();
       this.nUMDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
       this.nAMEDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
-      this.dOWNLOADDataGridViewTextBoxColumn = new DataGridViewCheckBoxColumn();
+      this.dOWNLOADDataGridViewTextBoxColumn = new DataGridViewIntCheckBoxColumn();
       this.fHTMLDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
       this.fGROUPSCALEDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
       this.tableLayoutPanel2.SuspendLayout();

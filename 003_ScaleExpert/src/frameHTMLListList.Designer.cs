@@ -146,7 +146,7 @@ namespace Scale_Expert
             this.dELTA20DataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fILENAME20DataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fHTML20DataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dOWNLOADDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dOWNLOADDataGridViewTextBoxColumn = new DataGridViewIntCheckBoxColumn();
             this.HTMLListListPropertyGrid = new System.Windows.Forms.PropertyGrid();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.btDelete = new System.Windows.Forms.Button();

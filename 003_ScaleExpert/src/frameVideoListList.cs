@@ -305,7 +305,7 @@ namespace Scale_Expert {
             this.fVIDEO19DataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             this.fILENAME20DataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             this.fVIDEO20DataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
-            this.dOWNLOADDataGridViewTextBoxColumn = new DataGridViewCheckBoxColumn();
+            this.dOWNLOADDataGridViewTextBoxColumn = new DataGridViewIntCheckBoxColumn();
             this.VideoListListPropertyGrid = new PropertyGrid();
             this.tableLayoutPanel2 = new TableLayoutPanel();
             this.btDelete = new Button();
