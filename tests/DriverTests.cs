@@ -179,6 +179,23 @@ namespace ScaleExpert.Tests
         }
 
         [Fact]
+        public void AnSm700LoadSendsTheGroupsVideoListMarkedForDownload()
+        {
+            DigiScale(38);
+            int gs = MakeGroup(11, "", new CPLU[0], 38);
+            var sr = new CScaleReference();
+            sr.LoadAll(con);
+            var list = new CVideoList { f_GroupScale = gs, FileName = new string[20], f_Video = new int?[20], Download = 1 };
+            list.FileName[0] = "clip.mpg";
+            list.f_Video[0] = 1;
+            int id = sr.InsertVideoList(list);
+            Assert.Equal("", Load(ServerGroup(gs)));
+            // The driver clears the mark of a list the scale took.
+            using (var command = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT DOWNLOAD FROM T_VIDEO_LIST WHERE NUM = " + id, con))
+                Assert.Equal(0, command.ExecuteScalar());
+        }
+
+        [Fact]
         public void AnE2AnswerToAWriteBecomesTheLoadError()
         {
             DigiScale(32, "--limit", "25=1");

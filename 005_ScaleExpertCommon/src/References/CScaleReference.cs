@@ -2979,6 +2979,25 @@ namespace ScaleExpertCommon.References
                 }
 
             }
+            // Заполнение списков видео
+            obj.VideoListList = new Collection<CVideoList>();
+            foreach (ScaleDataSet.T_VIDEO_LISTRow Row in DataSet.T_VIDEO_LIST)
+            {
+                if (Row.F_GROUPSCALE == obj.GroupScaleID)
+                {
+                    obj.VideoListList.Add(new CVideoList(Row));
+                }
+            }
+            // Заполнение списков веб-страниц и заставок
+            obj.HTMLListList = new Collection<CHTMLList>();
+            obj.ScreenSaverListList = new Collection<CHTMLList>();
+            foreach (ScaleDataSet.T_HTML_LISTRow Row in DataSet.T_HTML_LIST)
+            {
+                if (Row.F_GROUPSCALE == obj.GroupScaleID)
+                {
+                    (Row.ISSCREENSAVER == 1 ? obj.ScreenSaverListList : obj.HTMLListList).Add(new CHTMLList(Row));
+                }
+            }
         }
 
         public bool IsGroupScaleExists(int GroupScaleID)
