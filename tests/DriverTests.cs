@@ -189,9 +189,12 @@ namespace ScaleExpert.Tests
             list.FileName[0] = "clip.mpg";
             list.f_Video[0] = 1;
             int id = sr.InsertVideoList(list);
+            int media = sr.InsertMultimedia(new CMultimedia { f_GroupScale = gs, f_MPEG = id, Email = "shop@example.org", Download = 1 });
             Assert.Equal("", Load(ServerGroup(gs)));
-            // The driver clears the mark of a list the scale took.
+            // The driver clears the mark of a list or multimedia record the scale took.
             using (var command = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT DOWNLOAD FROM T_VIDEO_LIST WHERE NUM = " + id, con))
+                Assert.Equal(0, command.ExecuteScalar());
+            using (var command = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT DOWNLOAD FROM T_MULTIMEDIA WHERE NUM = " + media, con))
                 Assert.Equal(0, command.ExecuteScalar());
         }
 

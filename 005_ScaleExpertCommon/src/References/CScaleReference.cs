@@ -2998,6 +2998,15 @@ namespace ScaleExpertCommon.References
                     (Row.ISSCREENSAVER == 1 ? obj.ScreenSaverListList : obj.HTMLListList).Add(new CHTMLList(Row));
                 }
             }
+            // Заполнение списка мультимедиа
+            obj.MultimediaList = new Collection<CMultimedia>();
+            foreach (ScaleDataSet.T_MULTIMEDIARow Row in DataSet.T_MULTIMEDIA)
+            {
+                if (Row.F_GROUPSCALE == obj.GroupScaleID)
+                {
+                    obj.MultimediaList.Add(new CMultimedia(Row));
+                }
+            }
         }
 
         public bool IsGroupScaleExists(int GroupScaleID)
