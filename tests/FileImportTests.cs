@@ -175,7 +175,8 @@ namespace ScaleExpert.Tests
         [Fact]
         public void LanmerioFhbizp00()
         {
-            Write("fhbizp00.txt", "02209201000000901      " + "Cheese Rossiyskiy".PadRight(57) + "0045050\r\n", Encoding.GetEncoding(866));
+            // A line cut short is reported on its own; the lines after it still import.
+            Write("fhbizp00.txt", "022092010\r\n02209201000000901      " + "Cheese Rossiyskiy".PadRight(57) + "0045050\r\n", Encoding.GetEncoding(866));
             ServerImport("Lanmerio");
             var (name, price, weighed, group) = Plu(Ints("SELECT NUM FROM T_PLU WHERE EAN = @p0", "09201000000").Single());
             Assert.Equal(("Cheese Rossiyskiy", 450.50m, 1, 901), (name.TrimEnd(), price, weighed, group));

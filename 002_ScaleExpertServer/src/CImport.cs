@@ -309,7 +309,15 @@ namespace Scale_Expert_Server
                                 continue;
                             pluLoaded++;
                             
-                            var plu = CreatePLUFromImportLine(pluRecord);
+                            CPLU plu;
+                            try
+                            {
+                                plu = CreatePLUFromImportLine(pluRecord);
+                            }
+                            catch (ArgumentOutOfRangeException)
+                            {
+                                plu = null;
+                            }
 
                             if (plu == null)
                             {
@@ -1143,7 +1151,7 @@ namespace Scale_Expert_Server
                                 plu.PLUID = Convert.ToInt32(lineFields[0].Substring(0, 6));
                                 plu.Ingredient = lineFields[0]; //текст БЛИ
                             }
-                            catch (FormatException)
+                            catch (Exception ex) when (ex is FormatException || ex is ArgumentOutOfRangeException)
                             {
                                 srPLU.WriteLine(pluSource + "   202");
                                 continue;
@@ -1394,7 +1402,7 @@ namespace Scale_Expert_Server
                             {
                                 plu.PLUID = Convert.ToInt32(lineFields[0].Substring(0, 6)); //PLU код
                             }
-                            catch (FormatException)
+                            catch (Exception ex) when (ex is FormatException || ex is ArgumentOutOfRangeException)
                             {
                                 srPLU.WriteLine(pluSource + "   302");
                                 continue;
@@ -2677,6 +2685,11 @@ namespace Scale_Expert_Server
                 Parallel.ForEach(files, new ParallelOptions { MaxDegreeOfParallelism = 10 }, (String file) =>
                 {
                     var imgInfo = GetImageInfoFromPredicates(file);
+                    if (!imgInfo.Status)
+                    {
+                        Globals.WriteToLog($"Изображение '{imgInfo.Filename}' не импортировано: {imgInfo.Error}", true);
+                        return;
+                    }
                     List<FTPConfig> configs;
                     // A snapshot is taken under the lock, because other threads remove failed
                     // scales from the shared list.
