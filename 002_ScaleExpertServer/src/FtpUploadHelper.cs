@@ -7,8 +7,8 @@ namespace Scale_Expert_Server
     public static class FtpUploadHelper
     {
         /// <summary>
-        /// One connection shared by every call and every scale; it is only reopened when null or
-        /// disconnected, so a later call for a different IP reuses the existing session.
+        /// One connection shared by every call; it is reopened when null, disconnected, or
+        /// opened for a different IP, port, user or password.
         /// </summary>
         private static FTPLib.FTP ftplib;
         private static void FtpOpen(string scaleIp, int port, string user, string pass)
@@ -31,9 +31,8 @@ namespace Scale_Expert_Server
         {
             try
             {
-                // The open check uses only null and IsConnected, not scaleIp, port or user, so a
-                // connection opened for one scale is reused for the next.
-                if (ftplib == null || !ftplib.IsConnected) { FtpOpen(scaleIp, port, user, pass); }
+                // The connection is reused only while it is open for the same scale and credentials.
+                if (ftplib == null || !ftplib.IsConnected || ftplib.server != scaleIp || ftplib.port != port || ftplib.user != user || ftplib.pass != pass) { FtpOpen(scaleIp, port, user, pass); }
                 ftplib.OpenUpload(LocalFile, RemoteFile);
                 // DoUpload sends one chunk per call and returns a positive count while data
                 // remains; the empty body just drives it until it returns zero or less.
