@@ -241,6 +241,9 @@ namespace ScaleExpert.Tests
             Scale_Expert.CServerCommunication.SetScaleDateTime(server.Sm5000, DateTime.Now);
             Assert.Matches(@"^\d\d\.\d\d\.\d\d \d\d:\d\d$", Scale_Expert.CServerCommunication.GetScaleDateTime(server.Sm5000));
             Assert.Equal("Failed to fetch current DateTime", Scale_Expert.CServerCommunication.GetScaleDateTime(server.Sm300));
+            // A scale number that no longer exists gets no answer, and the server goes on serving.
+            Assert.Equal("Failed to fetch current DateTime", Scale_Expert.CServerCommunication.GetScaleDateTime(-7));
+            Assert.Matches(@"^\d\d\.\d\d\.\d\d \d\d:\d\d$", Scale_Expert.CServerCommunication.GetScaleDateTime(server.Sm5000));
         }
 
         [Fact]

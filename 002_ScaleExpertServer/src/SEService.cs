@@ -365,9 +365,30 @@ namespace Scale_Expert_Server
                     return;
                 }
 
-                Globals.ScaleReference.UpdateAll();
-                Globals.ScaleReference.LoadUsers(Globals.connection);
-                runUser = Globals.ScaleReference.GetUserByID(runUserId);
+                try
+                {
+                    Globals.ScaleReference.UpdateAll();
+                    Globals.ScaleReference.LoadUsers(Globals.connection);
+                    runUser = Globals.ScaleReference.GetUserByID(runUserId);
+                }
+                catch (Exception e)
+                {
+                    Globals.WriteToLog(string.Format("Ошибка при обращении к базе данных - {0}", e.Message), true);
+                    handler.Shutdown(SocketShutdown.Both);
+                    handler.Close();
+                    socketEvent.Set();
+                    Globals.ServerState = Globals.State.Idle;
+                    return;
+                }
+                if ((getScaleSpecs || clearPluData || clearPresetKeysData || clearMultimediaData || setScaleDateTime || getScaleDateTime || getScalePresetKeys) && Globals.ScaleReference.GetScaleByID(scaleId) == null)
+                {
+                    Globals.WriteToLog("Ошибка: весы не найдены " + scaleId.ToString(), true);
+                    handler.Shutdown(SocketShutdown.Both);
+                    handler.Close();
+                    socketEvent.Set();
+                    Globals.ServerState = Globals.State.Idle;
+                    return;
+                }
 
                 // Пользователь, запустивший работу сервера
                 if (runUser != null)
