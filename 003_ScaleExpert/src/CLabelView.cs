@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Drawing.Design;
 using System.ComponentModel;
 
@@ -380,9 +381,9 @@ namespace Scale_Expert
         {
             get
             {
-                // TEXT1 also matches TEXT10 through TEXT16 and TOTALTEXT17 through TOTALTEXT19.
-                // This row is therefore "Да" whenever any of those is present.
-                if (_dataString.Contains("TEXT1")) return "Да";
+                // TEXT1 is only counted when no further digit follows it, so TEXT10 through TEXT16
+                // and TOTALTEXT17 through TOTALTEXT19 do not turn this row "Да".
+                if (Regex.IsMatch(_dataString, "TEXT1(?![0-9])")) return "Да";
                 else return "Нет";
             }
         }
