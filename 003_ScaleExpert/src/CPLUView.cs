@@ -39,11 +39,10 @@ namespace Scale_Expert
             _Row = _DS.T_PLU.FindByNUM(PLUID);
             if (!_Row.IsF_GROUPPLUNull())
             {
-                // Unlike the default references further down, there is no deleted marker here. A
-                // group number that no longer has a row makes _GroupPLU_Row null and the
-                // constructor throws.
+                // Like the default references further down, a group number that no longer has a
+                // row leaves _GroupPLU_Row null and the group shows a deleted marker.
                 _GroupPLU_Row = _DS.T_GROUPPLU.FindByNUM(_Row.F_GROUPPLU);
-                ArticleGroup = _GroupPLU_Row.NAME;
+                ArticleGroup = _GroupPLU_Row != null ? _GroupPLU_Row.NAME : "[УДАЛЕНА]";
             }
             // Image rows are looked up once. A dangling image reference leaves the field null, and
             // the matching getter then returns no image instead of throwing.
