@@ -62,11 +62,11 @@ namespace Scale_Expert
 
             if (!_Row.IsF_GROUPPLUNull())
             {
-                // Unlike the default ingredient, message, place and linked PLU below, a group id
-                // that points to a deleted group is not caught here. FindByNUM returns null, and
-                // reading NAME then throws out of the constructor.
+                // As with the default ingredient, message, place and linked PLU below, a group id
+                // that points to a deleted group makes FindByNUM return null, and "[УДАЛЕНА]" is
+                // shown in place of the name.
                 _GroupPLU_Row = _DS.T_GROUPPLU.FindByNUM((int)_Row.F_GROUPPLU);
-                ArticleGroup = _GroupPLU_Row.NAME;
+                ArticleGroup = _GroupPLU_Row != null ? _GroupPLU_Row.NAME : "[УДАЛЕНА]";
             }
             // Each image row is kept only when its column is set. The image getters test the same
             // null flag before touching these fields, and an image row left null here is never
@@ -498,7 +498,7 @@ namespace Scale_Expert
         {
             get
             {
-                if(_Row.IsDEF_IMAGE1Null())
+                if(_Row.IsDEF_IMAGE1Null() || _Def_Image1_Row == null)
                 {
                     return null;
                 }
@@ -519,7 +519,7 @@ namespace Scale_Expert
         {
             get
             {
-                if(_Row.IsDEF_IMAGE2Null())
+                if(_Row.IsDEF_IMAGE2Null() || _Def_Image2_Row == null)
                 {
                     return null;
                 }
@@ -534,7 +534,7 @@ namespace Scale_Expert
         {
             get
             {
-                if(_Row.IsDEF_IMAGE3Null())
+                if(_Row.IsDEF_IMAGE3Null() || _Def_Image3_Row == null)
                 {
                     return null;
                 }
@@ -548,7 +548,7 @@ namespace Scale_Expert
         {
             get
             {
-                if(_Row.IsDEF_IMAGE4Null())
+                if(_Row.IsDEF_IMAGE4Null() || _Def_Image4_Row == null)
                 {
                     return null;
                 }
@@ -563,7 +563,7 @@ namespace Scale_Expert
         {
             get
             {
-                if(_Row.IsDEF_IMAGE5Null())
+                if(_Row.IsDEF_IMAGE5Null() || _Def_Image5_Row == null)
                 {
                     return null;
                 }
@@ -577,7 +577,7 @@ namespace Scale_Expert
         {
             get
             {
-                if (_Row.IsDEF_IMAGE6Null())
+                if (_Row.IsDEF_IMAGE6Null() || _Def_Image6_Row == null)
                 {
                     return null;
                 }
@@ -592,7 +592,7 @@ namespace Scale_Expert
         {
             get
             {
-                if (_Row.IsDEF_IMAGE7Null())
+                if (_Row.IsDEF_IMAGE7Null() || _Def_Image7_Row == null)
                 {
                     return null;
                 }
@@ -606,7 +606,7 @@ namespace Scale_Expert
         {
             get
             {
-                if (_Row.IsDEF_IMAGE8Null())
+                if (_Row.IsDEF_IMAGE8Null() || _Def_Image8_Row == null)
                 {
                     return null;
                 }
@@ -621,7 +621,7 @@ namespace Scale_Expert
         {
             get
             {
-                if (_Row.IsDEF_IMAGE9Null())
+                if (_Row.IsDEF_IMAGE9Null() || _Def_Image9_Row == null)
                 {
                     return null;
                 }
@@ -635,7 +635,7 @@ namespace Scale_Expert
         {
             get
             {
-                if(_Row.IsDEF_IMAGE10Null())
+                if(_Row.IsDEF_IMAGE10Null() || _Def_Image10_Row == null)
                 {
                     return null;
                 }
@@ -654,7 +654,7 @@ namespace Scale_Expert
         {
             get
             {
-                if(_Row.IsDEF_IMAGEKEYNull())
+                if(_Row.IsDEF_IMAGEKEYNull() || _Def_ImageKey_Row == null)
                 {
                     return null;
                 }
