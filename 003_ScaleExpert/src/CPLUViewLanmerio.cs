@@ -78,12 +78,11 @@ namespace Scale_Expert
             // fails on the first _Row access below.
             _Row = _DS.T_PLU.FindByNUM(PLUID);
 
-            // Only this lookup is guarded by the null check alone. A group number that points to a
-            // missing row is not caught here.
+            // A group number that points to a missing row shows the "deleted" marker.
             if (!_Row.IsF_GROUPPLUNull()) // _DS.T_GROUPPLU.FindByNUM(X) throws exception if there is no such article group
             {
                 _GroupPLU_Row = _DS.T_GROUPPLU.FindByNUM(_Row.F_GROUPPLU);
-                ArticleGroup = _GroupPLU_Row.NAME;
+                ArticleGroup = _GroupPLU_Row != null ? _GroupPLU_Row.NAME : "[УДАЛЕНА]";
             }
 
             // The null checks matter because reading a null typed column throws
@@ -472,8 +471,8 @@ namespace Scale_Expert
             get
             {
                 // A null image column gives an empty grid cell. A number that matched no image row
-                // leaves _Def_Image1_Row null, and the next line dereferences it.
-                if (_Row.IsDEF_IMAGE1Null()) return null;
+                // leaves _Def_Image1_Row null, which also gives an empty cell.
+                if (_Def_Image1_Row == null) return null;
 
                 // The stream is wrapped around the row's own byte array and is never disposed.
                 // GDI+ needs the stream to stay alive for as long as the returned Image is used.
@@ -495,7 +494,7 @@ namespace Scale_Expert
             {
                 // Image 2 follows the same rules as image 1: null shows nothing, and the stream
                 // stays open for the Image's lifetime.
-                if (_Row.IsDEF_IMAGE2Null()) return null;
+                if (_Def_Image2_Row == null) return null;
 
                 var msImage2 = new MemoryStream(_Def_Image2_Row.DATA, true);
                 msImage2.Write(_Def_Image2_Row.DATA, 0, (_Def_Image2_Row.DATA).Length);
@@ -512,7 +511,7 @@ namespace Scale_Expert
             get
             {
                 // Image 3 follows the same null and stream-lifetime rules as image 1.
-                if (_Row.IsDEF_IMAGE3Null()) return null;
+                if (_Def_Image3_Row == null) return null;
 
                 var msImage3 = new MemoryStream(_Def_Image3_Row.DATA, true);
                 msImage3.Write(_Def_Image3_Row.DATA, 0, (_Def_Image3_Row.DATA).Length);
@@ -529,7 +528,7 @@ namespace Scale_Expert
             get
             {
                 // Image 4 follows the same null and stream-lifetime rules as image 1.
-                if (_Row.IsDEF_IMAGE4Null()) return null;
+                if (_Def_Image4_Row == null) return null;
 
                 var msImage4 = new MemoryStream(_Def_Image4_Row.DATA, true);
                 msImage4.Write(_Def_Image4_Row.DATA, 0, (_Def_Image4_Row.DATA).Length);
@@ -546,7 +545,7 @@ namespace Scale_Expert
             get
             {
                 // Image 5 follows the same null and stream-lifetime rules as image 1.
-                if (_Row.IsDEF_IMAGE5Null()) return null;
+                if (_Def_Image5_Row == null) return null;
 
                 var msImage5 = new MemoryStream(_Def_Image5_Row.DATA, true);
                 msImage5.Write(_Def_Image5_Row.DATA, 0, (_Def_Image5_Row.DATA).Length);
@@ -563,7 +562,7 @@ namespace Scale_Expert
             get
             {
                 // Image 6 follows the same null and stream-lifetime rules as image 1.
-                if (_Row.IsDEF_IMAGE6Null()) return null;
+                if (_Def_Image6_Row == null) return null;
 
                 var msImage6 = new MemoryStream(_Def_Image6_Row.DATA, true);
                 msImage6.Write(_Def_Image6_Row.DATA, 0, (_Def_Image6_Row.DATA).Length);
@@ -580,7 +579,7 @@ namespace Scale_Expert
             get
             {
                 // Image 7 follows the same null and stream-lifetime rules as image 1.
-                if (_Row.IsDEF_IMAGE7Null()) return null;
+                if (_Def_Image7_Row == null) return null;
 
                 var msImage7 = new MemoryStream(_Def_Image7_Row.DATA, true);
                 msImage7.Write(_Def_Image7_Row.DATA, 0, (_Def_Image7_Row.DATA).Length);
@@ -597,7 +596,7 @@ namespace Scale_Expert
             get
             {
                 // Image 8 follows the same null and stream-lifetime rules as image 1.
-                if (_Row.IsDEF_IMAGE8Null()) return null;
+                if (_Def_Image8_Row == null) return null;
 
                 var msImage8 = new MemoryStream(_Def_Image8_Row.DATA, true);
                 msImage8.Write(_Def_Image8_Row.DATA, 0, (_Def_Image8_Row.DATA).Length);
@@ -614,7 +613,7 @@ namespace Scale_Expert
             get
             {
                 // Image 9 follows the same null and stream-lifetime rules as image 1.
-                if (_Row.IsDEF_IMAGE9Null()) return null;
+                if (_Def_Image9_Row == null) return null;
 
                 var msImage9 = new MemoryStream(_Def_Image9_Row.DATA, true);
                 msImage9.Write(_Def_Image9_Row.DATA, 0, (_Def_Image9_Row.DATA).Length);
@@ -631,7 +630,7 @@ namespace Scale_Expert
             get
             {
                 // Image 10 follows the same null and stream-lifetime rules as image 1.
-                if (_Row.IsDEF_IMAGE10Null()) return null;
+                if (_Def_Image10_Row == null) return null;
 
                 var msImage10 = new MemoryStream(_Def_Image10_Row.DATA, true);
                 msImage10.Write(_Def_Image10_Row.DATA, 0, (_Def_Image10_Row.DATA).Length);
@@ -649,7 +648,7 @@ namespace Scale_Expert
             {
                 // The key image follows the same null and stream-lifetime rules as the numbered
                 // images.
-                if (_Row.IsDEF_IMAGEKEYNull()) return null;
+                if (_Def_ImageKey_Row == null) return null;
 
                 var msImageKey = new MemoryStream(_Def_ImageKey_Row.DATA, true);
                 msImageKey.Write(_Def_ImageKey_Row.DATA, 0, (_Def_ImageKey_Row.DATA).Length);
