@@ -49,8 +49,14 @@ namespace Scale_Expert
 		{
 			Thread thread = Thread.CurrentThread;
 			Socket client = (Socket)ar.AsyncState;
-			// Complete sending the data to the remote device.
-			int bytesSent = client.EndSend(ar);
+			try
+			{
+				// Complete sending the data to the remote device.
+				int bytesSent = client.EndSend(ar);
+			}
+			catch (Exception)
+			{
+			}
 			SendDone.Set();
 		}
 
