@@ -28,8 +28,8 @@ namespace Scale_Expert.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("data source=127.0.0.1;initial catalog=ScaleExpertDB;user id=SYSDBA;password=maste" +
-            "rkey;role=Admin")]
+        [global::System.Configuration.DefaultSettingValueAttribute("data source=127.0.0.1;initial catalog=ScaleExpertDB;user id=SYSDBA;" +
+            "role=Admin")]
         public string ScaleExpertDBConnectionString {
             get {
                 return ((string)(this["ScaleExpertDBConnectionString"]));
@@ -51,7 +51,7 @@ namespace Scale_Expert.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"character set=NONE;data source=localhost;initial catalog=""E:\DIST\_FOR Scale Expert\OLD SE\Scale Expert\Data\FENTETOR.GDB"";user id=SYSDBA;password=masterkey;role=Admin")]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"character set=NONE;data source=localhost;initial catalog=""E:\DIST\_FOR Scale Expert\OLD SE\Scale Expert\Data\FENTETOR.GDB"";user id=SYSDBA;role=Admin")]
         public string SE1DBConnectionString {
             get {
                 return ((string)(this["SE1DBConnectionString"]));
