@@ -129,6 +129,7 @@ namespace Scale_Expert {
             CGS_Logo CGS_Logo = Globals.ScaleReference.GetGS_LogoByIDAndGroupScale((int)GS_LogoListDataGridView[0, e.RowIndex].Value, GroupScaleID);
             MemoryStream imageStream = new MemoryStream(CGS_Logo.Data, true);
             imageStream.Write(CGS_Logo.Data, 0, CGS_Logo.Data.Length);
+            imageStream.Position = 0;
             pictureBox.Image = System.Drawing.Image.FromStream(imageStream);
         }
 
