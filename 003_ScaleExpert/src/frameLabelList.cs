@@ -1724,8 +1724,8 @@ namespace Scale_Expert
 
         /// <summary>
         /// Unlike the other writers, this one lays out each value itself as two bytes, high byte
-        /// first, keeping only the low 16 bits: X1 = 300 = 0x012C gives 0x01, 0x2C. Status2 adds
-        /// one final byte.
+        /// first, keeping only the low 16 bits: X1 = 300 = 0x012C gives 0x01, 0x2C. Status2 and
+        /// DigitNumber add one final byte each.
         /// </summary>
         protected void B5ToByte(ScaleExpertCommon.BusinessEntities.pfB5 B, ref byte[] ScaleStr, ref int curIx)
         {
@@ -1752,6 +1752,7 @@ namespace Scale_Expert
             ScaleStr[curIx++] = bytevals[0];
 
             ScaleStr[curIx++] = (byte)B.Status2;
+            ScaleStr[curIx++] = (byte)B.DigitNumber;
         }
         #endregion
 
