@@ -247,7 +247,7 @@ namespace Scale_Expert {
             Globals.ScaleReference.UpdateVideoList();
             // The edited record becomes the reference for the next edit.
             CurrentVideoList = videoList;
-            SetCurrentRecordByID(videoList.VideoListID);
+            BeginInvoke(new Action<int>(SetCurrentRecordByID), videoList.VideoListID);
         }
 
         protected override void Dispose(bool disposing) {
