@@ -103,15 +103,15 @@ namespace Scale_Expert
                 return false;
             }
 
-            // Both counters start at -1 so that only the separators between lines are counted, not
-            // one after the last line. Example: lines of 100 and 105 characters give 100 + 1 + 105
-            // = 206, the largest total accepted.
+            // The length counter starts at -1 so that only the separators between lines are counted,
+            // not one after the last line. Example: lines of 100 and 105 characters give 100 + 1 +
+            // 105 = 206, the largest total accepted. The line counter starts at 0.
             int lengthAdvert = -1;
-            int countString = -1;
+            int countString = 0;
             foreach (DataGridViewRow dr in dgvAdvert.Rows)
             {
                 lengthAdvert += dr.Cells[1].Value.ToString().Length + 1;
-                countString += dr.Cells[0].Value.ToString().Length + 1;
+                countString += 1;
             }
             if (lengthAdvert > 206)
             {
