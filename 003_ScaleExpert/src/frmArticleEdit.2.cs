@@ -267,34 +267,33 @@ namespace Scale_Expert
                 f.tbQuantity.Text = m.Quantity.Value.ToString();
 
             #region Prepare Ingredient
-            // This needs def_IngredientFont to be non-null and to have at least as many non-empty
-            // lines as Ingredient. Blank lines are dropped from both.
+            // Each ingredient line pairs with the font line at the same index. A missing font
+            // line leaves the font cell empty. Blank lines are dropped from both.
             if (m.Ingredient != null)
             {
                 var s3 = m.Ingredient.Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
-                var s4 = m.def_IngredientFont.Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                var s4 = (m.def_IngredientFont ?? "").Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 for (i = 0; i < s3.Length; i++)
                 {
                     f.dgvIngredient.Rows.Add();
                     f.dgvIngredient.Rows[f.dgvIngredient.Rows.Count - 1].Cells[1].Value = s3[i];
-                    f.dgvIngredient.Rows[f.dgvIngredient.Rows.Count - 1].Cells[0].Value = s4[i];
+                    f.dgvIngredient.Rows[f.dgvIngredient.Rows.Count - 1].Cells[0].Value = i < s4.Length ? s4[i] : "";
                 }
             }
             #endregion
 
             #region Prepare Spec Message
             // Unlike names and ingredients, empty entries are kept here, so a blank line becomes
-            // an empty row. This needs def_SpecMessageFont to be non-null and to have at least as
-            // many lines.
+            // an empty row. A missing font line leaves the font cell empty.
             if (m.SpecMessage != null)
             {
                 var s5 = m.SpecMessage.Split(new Char[] { '\n' });
-                var s6 = m.def_SpecMessageFont.Split(new Char[] { '\n' });
+                var s6 = (m.def_SpecMessageFont ?? "").Split(new Char[] { '\n' });
                 for (i = 0; i < s5.Length; i++)
                 {
                     f.dgvSpecMessage.Rows.Add();
                     f.dgvSpecMessage.Rows[f.dgvSpecMessage.Rows.Count - 1].Cells[1].Value = s5[i];
-                    f.dgvSpecMessage.Rows[f.dgvSpecMessage.Rows.Count - 1].Cells[0].Value = s6[i];
+                    f.dgvSpecMessage.Rows[f.dgvSpecMessage.Rows.Count - 1].Cells[0].Value = i < s6.Length ? s6[i] : "";
                 }
             }
             #endregion
@@ -701,13 +700,12 @@ namespace Scale_Expert
             if (((ComboBox)sender).SelectedValue != null)
             {
                 var i = frmArticleList.PLUReference.GetImageByID((int)((ComboBox)sender).SelectedValue);
-                // The write goes over the same buffer the stream wraps, which leaves the position
-                // at the end of the data before FromStream reads it.
-                using (MemoryStream str = new MemoryStream(i.Data, true))
-                {
-                    str.Write(i.Data, 0, i.Data.Length);
-                    pbPreview.Image = Image.FromStream(str);
-                }
+                // The write goes over the same buffer the stream wraps, so the position is moved
+                // back to the start before FromStream reads it. The stream stays open for the image.
+                MemoryStream str = new MemoryStream(i.Data, true);
+                str.Write(i.Data, 0, i.Data.Length);
+                str.Position = 0;
+                pbPreview.Image = Image.FromStream(str);
             }
             else
             {
