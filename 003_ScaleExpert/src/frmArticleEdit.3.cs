@@ -316,7 +316,11 @@ namespace Scale_Expert
                 using (MemoryStream ms = new MemoryStream(img.Data, true))
                 {
                     ms.Write(img.Data, 0, img.Data.Length);
-                    pbPreviewElabel.Image = Image.FromStream(ms);
+                    ms.Position = 0;
+                    using (Image loaded = Image.FromStream(ms))
+                    {
+                        pbPreviewElabel.Image = new Bitmap(loaded);
+                    }
                 }
             }
             else
