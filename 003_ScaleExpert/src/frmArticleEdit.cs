@@ -291,10 +291,9 @@ namespace Scale_Expert
 			m.def_SpecMessageFont = string.Empty;
 			foreach (DataGridViewRow row in dgvSpecMessage.Rows)
 			{
-				// Unlike the other grids, this concatenation calls ToString on each cell, so an
-				// empty cell throws instead of adding a blank line.
-				m.SpecMessage = m.SpecMessage + row.Cells[1].Value.ToString() + "\n";
-				m.def_SpecMessageFont = m.def_SpecMessageFont + row.Cells[0].Value.ToString() + "\n";
+				// As with the other grids, an empty cell adds a blank line.
+				m.SpecMessage = string.Format("{0}{1}\n", m.SpecMessage, row.Cells[1].Value);
+				m.def_SpecMessageFont = string.Format("{0}{1}\n", m.def_SpecMessageFont, row.Cells[0].Value);
 			}
 
 			if (tbContainer.Text == "")
