@@ -392,6 +392,7 @@ namespace Scale_Expert
                 CImage TempImage = frmArticleList.PLUReference.GetImageByID((int)((ComboBox)sender).SelectedValue);
                 MemoryStream ms = new MemoryStream(TempImage.Data, true);
                 ms.Write(TempImage.Data, 0, TempImage.Data.Length);
+                ms.Position = 0;
                 pbPreview.Image = System.Drawing.Image.FromStream(ms);
             }
             else
@@ -408,6 +409,7 @@ namespace Scale_Expert
                 CImage TempImage = frmArticleList.PLUReference.GetImageByID((int)((ComboBox)sender).SelectedValue);
                 MemoryStream ms = new MemoryStream(TempImage.Data, true);
                 ms.Write(TempImage.Data, 0, TempImage.Data.Length);
+                ms.Position = 0;
                 pbPreview.Image = System.Drawing.Image.FromStream(ms);
             }
             else
