@@ -211,7 +211,7 @@ namespace Scale_Expert
                 }
                 else
                 {
-                    this.tPLUBindingSource.Filter = "";
+                    this.tPLUBindingSource.Filter = this.cbUpdated.Checked ? filter.Apply(new string[] { "1" }) : "";
                 }
             }
             else if (this.tvArticleGroups.SelectedNode.Name == "RootNode")
@@ -230,7 +230,7 @@ namespace Scale_Expert
                 }
                 else
                 {
-                    this.tPLUBindingSource.Filter = "";
+                    this.tPLUBindingSource.Filter = this.cbUpdated.Checked ? filter.Apply(new string[] { "1" }) : "";
                 }
             }
             else
@@ -441,10 +441,11 @@ namespace Scale_Expert
                                 report += string.Format("Загрузка группы весов {0} завершена с ошибкой\n{1}\n\n", groupScale.Name, result);
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
                             // Any exception from the server call ends the whole loop, so later
                             // groups are not loaded. The report gathered so far is still shown.
+                            report += string.Format("Загрузка группы весов {0} завершена с ошибкой\n{1}\n\n", groupScale.Name, ex.Message);
                             break;
                         }
                     }
