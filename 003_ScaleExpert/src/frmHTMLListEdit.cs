@@ -76,6 +76,7 @@ namespace Scale_Expert
 			{
 				CHTMLList m = new CHTMLList();
 				m.f_GroupScale = GroupScaleID;
+				if (IsScreenSaver) m.IsScreenSaver = 1; else m.IsScreenSaver = 0;
 				Form.SetHTMLList(m);
 				Form.Dispose();
 				return m;
@@ -94,7 +95,6 @@ namespace Scale_Expert
 
 		private void SetHTMLList(CHTMLList m)
 		{
-			m.IsScreenSaver = 0;
 			// An empty grid is stored as null f_HTML and FileName, which PrepareForm reads back as
 			// an empty list. Period, ScrollPeriod and Delta are left as they were.
 			if (this.HTMLListDataGridView.RowCount == 0)
