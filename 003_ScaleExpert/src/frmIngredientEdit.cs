@@ -89,15 +89,14 @@ namespace Scale_Expert {
                 tbIngredient.Select();
                 return false;
             }
-            // Both counters start at -1 so that the +1 added per row counts only the separators
-            // between rows. Rows "abc" and "de" give -1+4+3 = 6 = 3+1+2.
+            // The length counter starts at -1 so that the +1 added per row counts only the separators
+            // between rows. Rows "abc" and "de" give -1+4+3 = 6 = 3+1+2. The row counter starts at 0.
             int StrSumIngrLen = -1;
-            int StrIngrCount = -1;
+            int StrIngrCount = 0;
             foreach (DataGridViewRow ROW in dgvIngredient.Rows) {
                 StrSumIngrLen = (StrSumIngrLen + (ROW.Cells[1].Value.ToString().Length + 1));
-                // This sums the length of each font text plus one, not the number of rows. Fonts
-                // "8" and "12" give -1+2+3 = 4.
-                StrIngrCount = (StrIngrCount + (ROW.Cells[0].Value.ToString().Length + 1));
+                // This counts the rows.
+                StrIngrCount = (StrIngrCount + 1);
             }
             if (StrSumIngrLen > 1545) {
                 MessageBox.Show("Суммарная длина строк ингридиентов превышена = " + StrSumIngrLen, "Справочник ингредиентов", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -187,8 +186,8 @@ namespace Scale_Expert {
         private void dgvIngredient_RowEnter(object sender, DataGridViewCellEventArgs e) {
             // Rows.Add raises RowEnter before the new row's cells are filled (Mono).
             if (dgvIngredient.CurrentRow != null && dgvIngredient[1, e.RowIndex].Value != null) {
-                tbIngredient.Text = dgvIngredient[1, e.RowIndex].Value.ToString();
-                cmbIngredientFont.Text = dgvIngredient[0, e.RowIndex].Value.ToString();
+                tbIngredient.Text = Convert.ToString(dgvIngredient[1, e.RowIndex].Value);
+                cmbIngredientFont.Text = Convert.ToString(dgvIngredient[0, e.RowIndex].Value);
             }
         }
 
