@@ -2026,7 +2026,7 @@ namespace Scale_Expert
 
         private void contextMenuGroupScale_Opening(object sender, CancelEventArgs e)
         {
-            if (!tvScaleGroup.SelectedNode.Name.Contains("[GroupScale]"))
+            if (tvScaleGroup.SelectedNode == null || !tvScaleGroup.SelectedNode.Name.Contains("[GroupScale]"))
                 e.Cancel = true;
         }
 
