@@ -92,7 +92,13 @@ namespace Scale_Expert
 				return false;
 			}
 			
-			var iPlaceID = Convert.ToInt32(tbPlaceID.Text);
+			int iPlaceID;
+			if (!int.TryParse(tbPlaceID.Text, out iPlaceID))
+			{
+				MessageBox.Show("Введите номер производителя", "Справочник производителей", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				tbPlaceID.Select();
+				return false;
+			}
 			
 			// A new entry keeps OriginalPlaceID 0, so its fixed number 0 skips the duplicate
 			// lookup. An edited entry may keep its own number.
