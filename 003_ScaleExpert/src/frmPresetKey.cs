@@ -934,7 +934,7 @@ namespace Scale_Expert
         /// </summary>
         private void dgvPresetKey_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvPresetKey.SelectedCells.Count == 0)
+            if (dgvPresetKey.SelectedCells.Count == 0 || dgvPresetKey.SelectedCells[0].Value == null)
                 return;
             // The key number comes from the single selected cell; the colour check below uses the
             // entered cell.
