@@ -1096,6 +1096,8 @@ namespace Scale_Expert
             
             Globals.Log.info("Edit key:{0}", keyID);
 
+            CKey removedKey = null;
+
             foreach (CKey k in KeyList)
             {
                 if (k.KeyID == keyID)
@@ -1108,6 +1110,7 @@ namespace Scale_Expert
                         break;
                     }
                   KeyList.Remove(k);
+                  removedKey = k;
 
                    break;
                 }
@@ -1124,11 +1127,15 @@ namespace Scale_Expert
 
                 // Input failed, so the edited flag returns to its value before the click.
                 _editedKeys = temp;
+                if (removedKey != null)
+                    KeyList.Add(removedKey);
             }
             else if (cmbKeyValue.SelectedIndex != -1 || !cmbKeyValue.Visible)
             {
                 if (SelectedInput(key, keyID) == null)
                     return;
+                if (removedKey != null)
+                    KeyList.Add(removedKey);
 
                 
 
@@ -1136,7 +1143,8 @@ namespace Scale_Expert
             }
             else
             {
-                // The old key was already removed above, so only the placeholder needs restoring.
+                // A key kept above for IMAGE or TEXT is removed here, then the placeholder is restored.
+                KeyList.Remove(key);
                 dgvPresetKeyPrimaryMain.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("({0})", keyID);
                 GetKeyCellStyle(null, dgvPresetKeyPrimaryMain.Rows[e.RowIndex].Cells[e.ColumnIndex].Style);
                 Globals.Log.info("Clear key.");
@@ -1502,10 +1510,14 @@ namespace Scale_Expert
             CPresetGroupName presetGroupName = PresetGroupNameList.SingleOrDefault(p => p.PresetGroupNameId == idx);
             if (presetGroupName != null)
             {
+                if (presetGroupName.Name != tbPresetGroupName.Text)
+                    _editedKeys = true;
                 presetGroupName.Name = tbPresetGroupName.Text;
             }
             else
             {
+                if (tbPresetGroupName.Text != string.Empty)
+                    _editedKeys = true;
                 presetGroupName = new CPresetGroupName
                 {
                     f_Scale = ScaleID,
@@ -1555,6 +1567,7 @@ namespace Scale_Expert
                 }
                 MemoryStream stream = new MemoryStream(image.Data, true);
                 stream.Write(image.Data, 0, image.Data.Length);
+                stream.Position = 0;
                 System.Drawing.Image img;
 
                 img = System.Drawing.Image.FromStream(stream);
