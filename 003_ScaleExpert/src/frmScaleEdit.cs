@@ -119,7 +119,13 @@ namespace Scale_Expert
 
         private bool Check()
         {
-            int ScaleID = Convert.ToInt32(this.tbScaleID.Text);
+            int ScaleID;
+            if (!int.TryParse(this.tbScaleID.Text, out ScaleID))
+            {
+                MessageBox.Show("Введите номер", Scale_Expert.Properties.Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.tbScaleID.Select();
+                return false;
+            }
             // The duplicate-number check runs only when the number was changed. This lets a scale
             // keep its own number.
             if ((this.OriginalScaleID != ScaleID) && (Globals.ScaleReference.GetScaleByID(ScaleID) != null))
@@ -391,7 +397,7 @@ namespace Scale_Expert
 
         private void BtnCopyFromScales_Click(object sender, EventArgs e)
         {
-            if (this.cmbPresetKeyType.SelectedIndex != -1)
+            if ((this.cmbPresetKeyType.SelectedIndex != -1) && (this.ScaleID != 0))
             {
                 var presetKeyType = Globals.ScaleReference.GetPresetKeyTypeByIDAndScaleType((int)this.cmbPresetKeyType.SelectedValue, this.GroupScale.f_ScaleType);
 
