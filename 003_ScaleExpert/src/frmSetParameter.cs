@@ -76,8 +76,16 @@ namespace Scale_Expert
 				return;
 			}
 
+			int value;
+			if( !int.TryParse(tbParam.Text, out value) )
+			{
+				MessageBox.Show("Неверное значение", Properties.Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+				return;
+			}
+
 			// Five digits allow at most 99999, well within Int32.
-			Param = Convert.ToInt32(tbParam.Text);
+			Param = value;
 
 			Close();
 		}
