@@ -87,7 +87,13 @@ namespace Scale_Expert
                 return false;
             }
 
-            int id = Convert.ToInt32(tbVideoID.Text);
+            int id;
+            if (!int.TryParse(tbVideoID.Text, out id))
+            {
+                MessageBox.Show("Введите номер видео", "Справочник видео", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                tbVideoID.Select();
+                return false;
+            }
             // The duplicate check skips the entry's own number, so an edit that keeps its ID
             // passes.
             if (OriginalVideoID != id && frmVideoList.VideoReference.GetVideoByID(id) != null)
