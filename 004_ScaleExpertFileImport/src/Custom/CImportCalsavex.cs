@@ -104,9 +104,12 @@ namespace ScaleExpert.FileImport.Custom
 
             var hierarchyDict = new Dictionary<KeyValuePair<int, string[]>, List<(string, string[])>>();
 
-            // On failure hierarchyDict is null, and the later steps receive null.
+            // On failure nothing can be related to groups, so the import stops here and the input
+            // files stay in place for the next pass.
             if (OcatchLoad(_hierarchiesFile, LoadHierarchies, out hierarchyDict))
                 _errorCallback("Загрузка иерархий групп прошла успешно!");
+            else
+                return false;
 
             // These steps run in order: products must be related to groups before group rows exist
             // for SetGroupPluToGroupScale, and the database load uses the filtered product list.
@@ -158,7 +161,7 @@ namespace ScaleExpert.FileImport.Custom
                        where x.Length == 6
                        select (int.Parse(x[0]), int.Parse(x[1]), x.Skip(2).Take(3).ToArray(), int.Parse(x.LastOrDefault()));
             var _plus = from x in rows
-                        select (_pluList.SingleOrDefault(p => p.PLUID == x.Item2), x.Item2, x.Item1, x.Item3, x.Item4);
+                        select (_pluList.FirstOrDefault(p => p.PLUID == x.Item2), x.Item2, x.Item1, x.Item3, x.Item4);
             var plus = new List<CPLU>();
 
             // Only products both loaded from a PRODUCT file and listed in the goods file survive;
@@ -367,6 +370,8 @@ namespace ScaleExpert.FileImport.Custom
             };
 
             int gn = 1;
+            if (hg == null)
+                return false;
             foreach (var hk in hg.Keys)
             {
                 var dprt = new CKey { f_Depart = hk.Key, f_Image = 1000 + hk.Key, KeyID = 10000 + gn };
