@@ -88,7 +88,7 @@ namespace ScaleExpert.FileImport.Custom
             plu.f_GroupPLU = _groupPlu.GroupPLUID;
 
             //Код, Штрих код(EAN), Русское наименование, Цена, СГ, Весовой, Состав
-            string[] values = record.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] values = record.Split(new string[] { ";" }, StringSplitOptions.None);
 
             plu.def_PLU = Convert.ToInt32(values[0]);
             plu.PLUID = (int)plu.def_PLU;
