@@ -4,6 +4,7 @@ using System.Text;
 using System.Data;
 using System.Linq;
 using System.IO;
+using System.Globalization;
 using ScaleExpertCommon;
 using ScaleExpertCommon.BusinessEntities;
 using ScaleExpertCommon.Data;
@@ -196,7 +197,7 @@ namespace ScaleExpert.FileImport.Custom
                 PLUID = Convert.ToInt32(plucolumns[0]),
                 f_GroupPLU = SetGroupForPlu(Convert.ToInt32(plucolumns[1]), null, null),
                 Name = plucolumns[2].Replace("\t\t", "\n \n").Replace('\t', '\n'),
-                Price = Convert.ToDecimal(plucolumns[3].Replace('.', ',')),
+                Price = Convert.ToDecimal(plucolumns[3].Replace(',', '.'), CultureInfo.InvariantCulture),
                 InputPrice = plucolumns[4] == "1" ? 1 : 0,
                 def_BarcodeFormat = plucolumns[5] == "" ? null : (int?)Convert.ToInt32(plucolumns[5]),
                 BarcodeFlag = plucolumns[6].Substring(0, 2),
@@ -210,9 +211,9 @@ namespace ScaleExpert.FileImport.Custom
                 InputPackedTime = plucolumns[13] == "1" ? 1 : 0,
                 UsePDateForSDate = plucolumns[14] == "1" ? 1 : 0,
                 UsedByDate = plucolumns[15] == "" ? null : (int?)Convert.ToInt32(plucolumns[15]),
-                Cost = plucolumns[16] == "" ? null : (decimal?)Convert.ToDecimal(plucolumns[16]),
-                Tare = plucolumns[17] == "" ? null : (decimal?)Convert.ToDecimal(plucolumns[17]),
-                Quantity = plucolumns[18] == "" ? null : (decimal?)Convert.ToDecimal(plucolumns[18]),
+                Cost = plucolumns[16] == "" ? null : (decimal?)Convert.ToDecimal(plucolumns[16].Replace(',', '.'), CultureInfo.InvariantCulture),
+                Tare = plucolumns[17] == "" ? null : (decimal?)Convert.ToDecimal(plucolumns[17].Replace(',', '.'), CultureInfo.InvariantCulture),
+                Quantity = plucolumns[18] == "" ? null : (decimal?)Convert.ToDecimal(plucolumns[18].Replace(',', '.'), CultureInfo.InvariantCulture),
                 def_QuanSymbol = plucolumns[19] == "" ? null : (int?)Convert.ToInt32(plucolumns[19]),
                 Ingredient = "",
 
