@@ -175,7 +175,7 @@ namespace ScaleExpert.FileImport.Custom
               if (!int.TryParse(row[1], out int idAndParent))
               {
                 _errorCallback?.Invoke("Ошибка: Не удалось создать группу товаров, строка: \"" + record + "\"");
-                return;
+                break;
               }
               // Throws IndexOutOfRangeException when a group row has fewer than 5 fields.
               SetGroupForPlu(idAndParent, row[4]);
@@ -229,7 +229,7 @@ namespace ScaleExpert.FileImport.Custom
       int deletePluNum = 0;
       int skipPluNum = 0;
 
-      _errorCallback.Invoke("Загрузка товаров в БД.");
+      _errorCallback?.Invoke("Загрузка товаров в БД.");
 
       try
       {
@@ -286,13 +286,13 @@ namespace ScaleExpert.FileImport.Custom
         }
         // Flags the group scales for download even when setPLUIntoGSPLU failed for some items.
         SetGS_PluDownload();
-        _errorCallback.Invoke($"Обновлено:{updatePluNum}; Вставлено:{insertPluNum}; Отмечено на удаление:{deletePluNum}; Пропущенно: {skipPluNum}; записей.");
+        _errorCallback?.Invoke($"Обновлено:{updatePluNum}; Вставлено:{insertPluNum}; Отмечено на удаление:{deletePluNum}; Пропущенно: {skipPluNum}; записей.");
         success = true;
       }
 
       catch (Exception ex)
       {
-        _errorCallback.Invoke(ex.Message + "при загрузке в БД");
+        _errorCallback?.Invoke(ex.Message + "при загрузке в БД");
       }
       return success;
     }
@@ -337,7 +337,7 @@ namespace ScaleExpert.FileImport.Custom
       }
       catch (Exception ex)
       {
-        _errorCallback.Invoke(ex.Message + " при создании раскладки клавиатуры");
+        _errorCallback?.Invoke(ex.Message + " при создании раскладки клавиатуры");
       }
     }
 
@@ -395,7 +395,7 @@ namespace ScaleExpert.FileImport.Custom
 
       catch (Exception ex)
       {
-        _errorCallback.Invoke(ex.Message + " в привязке групп к весам ");
+        _errorCallback?.Invoke(ex.Message + " в привязке групп к весам ");
       }
     }
 
@@ -427,7 +427,7 @@ namespace ScaleExpert.FileImport.Custom
           CUser defaultUser = ScaleReference.GetUserByLogin("admin");
           if (defaultUser == null)
           {
-            _errorCallback.Invoke("Ошибка! Пользователь по-умолчанию не найден.");
+            _errorCallback?.Invoke("Ошибка! Пользователь по-умолчанию не найден.");
             return success;
           }
 
@@ -451,7 +451,7 @@ namespace ScaleExpert.FileImport.Custom
       }
       catch (Exception ex)
       {
-        _errorCallback.Invoke("Ошибка: \"" + ex.Message + "\", при создании группы.");
+        _errorCallback?.Invoke("Ошибка: \"" + ex.Message + "\", при создании группы.");
         success = false;
       }
       return success;
@@ -462,8 +462,9 @@ namespace ScaleExpert.FileImport.Custom
       if (record == null || record.Length < 3)
         return false;
 
-      // Dictionary.Add throws ArgumentException on a duplicate key. That exception is not caught
-      // here or by the caller, so it ends the import.
+      // A duplicate key is rejected, so the caller reports the row.
+      if (ingridients.ContainsKey(record[1]))
+        return false;
       ingridients.Add(record[1], record.Skip(2).ToArray());
       return true;
     }
@@ -473,6 +474,8 @@ namespace ScaleExpert.FileImport.Custom
       if (record == null || record.Length < 3)
         return false;
 
+      if (specMessages.ContainsKey(record[1]))
+        return false;
       specMessages.Add(record[1], string.Join(" ", record.Skip(2)));
       return true;
     }
