@@ -403,6 +403,7 @@ namespace ScaleExpert.FileImport.Custom
                     ScaleReference.UpdateGroupPLUAll();
                     
 
+                    bool defaultDepartUsed = false;
                     foreach (ScaleDataSet.T_GROUPPLURow groupPLURow in ScaleReference.DataSet.T_GROUPPLU.Rows)
                     {
                         ScaleExpertCommon.BusinessEntities.CGroup grp = ScaleReference.GetGroupByIDAndGroupScale(groupPLURow.NUM, cgroupScale.GroupScaleID);
@@ -416,6 +417,8 @@ namespace ScaleExpert.FileImport.Custom
                             grp.Name = groupPLURow.NAME;
 
                             ScaleReference.InsertGroupWithID(grp);
+                            if (grp.f_Depart == 97)
+                                defaultDepartUsed = true;
                         }
                         else
                         {
@@ -425,12 +428,14 @@ namespace ScaleExpert.FileImport.Custom
                             grp.Name = groupPLURow.NAME;
 
                             ScaleReference.UpdateGroup(grp, groupPLURow.NUM);
+                            if (grp.f_Depart == 97)
+                                defaultDepartUsed = true;
                         }
                     }
-                    // The default department is removed after groups are bound, even when groups
-                    // were just assigned to 97 by GetDepartmentByGroupId, so those groups keep
-                    // f_Depart 97 without a department row.
-                    TryDeleteDefaultDepartment(cgroupScale.GroupScaleID);
+                    // The default department is removed after groups are bound only when no group
+                    // was assigned to 97 by GetDepartmentByGroupId.
+                    if (!defaultDepartUsed)
+                        TryDeleteDefaultDepartment(cgroupScale.GroupScaleID);
                     ScaleReference.UpdateDepart();
                 }
 
