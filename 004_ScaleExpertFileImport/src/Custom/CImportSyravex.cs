@@ -51,8 +51,8 @@ namespace ScaleExpert.FileImport.Custom
             foreach (var sheet in @book.Worksheets)
             {
                 Int32 start = 2;
-                // Dimension is null on an empty sheet, so this line throws outside the row try
-                // block and aborts the whole import.
+                // Dimension is null on an empty sheet, so such a sheet is skipped.
+                if (sheet.Dimension == null) continue;
                 ExcelCellAddress @end = sheet.Dimension.End;
                 for (Int32 i = start; i <= @end.Row; i++)
                 {
