@@ -146,9 +146,9 @@ namespace ScaleExpert.FileImport.Custom
                         // record is skipped.
                         cPLU.BarcodeFlag = record.SelectSingleNode("EAN").InnerText.Substring(0, 2);  // Удаляет в EAN длина 13 символов первые 2
                         cPLU.EAN = record.SelectSingleNode("EAN").InnerText.Substring(2);
-                        // Convert.ToDecimal uses the current culture, so the decimal separator in
-                        // the file must match the machine's settings.
-                        cPLU.Price = Convert.ToDecimal(record.SelectSingleNode("KolliSellPriceGross").InnerText);
+                        // The price is read with the invariant culture after turning a comma into
+                        // a point, so either decimal separator in the file is accepted.
+                        cPLU.Price = Convert.ToDecimal(record.SelectSingleNode("KolliSellPriceGross").InnerText.Replace(',', '.'), CultureInfo.InvariantCulture);
                         cPLU.Name = record.SelectSingleNode("ItemText").InnerText + "\n" + record.SelectSingleNode("ItemText2").InnerText;
                         cPLU.NameStatus = 128;
                         cPLU.Weighed = 1;
