@@ -391,11 +391,11 @@ namespace ScaleExpert.Tests
         static ImportConfig Load(string text) => ImportConfig.Load(new MemoryStream(Encoding.UTF8.GetBytes(text)));
 
         [Fact]
-        public void ALineWithoutValueDropsTheWholeFileForTheDefaults()
+        public void ALineWithoutValueIsSkippedAndTheOtherSettingsKept()
         {
             var good = Load("SplitBy=40\nBarcodePrefix=28");
             var bad = Load("SplitBy=40\nBarcodePrefix");
-            Assert.Equal((40, 28, 25, 22), (good.SplitBy, good.BarcodePrefix, bad.SplitBy, bad.BarcodePrefix));
+            Assert.Equal((40, 28, 40, 22), (good.SplitBy, good.BarcodePrefix, bad.SplitBy, bad.BarcodePrefix));
         }
     }
 }

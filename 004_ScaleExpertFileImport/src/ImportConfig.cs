@@ -124,7 +124,8 @@ namespace ScaleExpert.FileImport
 					.Select(x => x.Trim())
 					.Where(x => !string.IsNullOrEmpty(x))
 					.Select(x => x.Split(new[] { '=' }, StringSplitOptions.RemoveEmptyEntries))
-					.Select(x => new KeyValuePair<string, string>(x.First().Trim(), x.Skip(1).LastOrDefault().Trim()))
+					.Select(x => new KeyValuePair<string, string>(x.First().Trim(), x.Skip(1).LastOrDefault()?.Trim()))
+					.Where(x => x.Value != null)
 					.Distinct(new KeyValuePairComparerByKey())
 					.ToDictionary(x => x.Key, x => x.Value);
 
