@@ -51,7 +51,7 @@ namespace ScaleExpertCommon.BusinessEntities
                 { return _def_Font; }
                 return null;
             }
-            set { _def_Font = value; }
+            set { _def_Font = value ?? String.Empty; }
         }
         
     }
