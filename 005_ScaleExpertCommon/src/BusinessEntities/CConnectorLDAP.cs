@@ -70,7 +70,7 @@ namespace ScaleExpertCommon.BusinessEntities
             try
             {
                 verifyUserData(username, password);
-                DirectoryEntry de = new DirectoryEntry(_path, username, password, AuthenticationTypes.None);
+                DirectoryEntry de = new DirectoryEntry(_path, username, password, AuthenticationTypes.Secure | AuthenticationTypes.Sealing);
                 try
                 {
                     DirectorySearcher ds = new DirectorySearcher(de);
