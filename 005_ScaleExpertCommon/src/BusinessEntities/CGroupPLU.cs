@@ -35,6 +35,7 @@ namespace ScaleExpertCommon.BusinessEntities
         /// </summary>
         public CGroupPLU(ScaleExpertCommon.Data.ScaleDataSet.T_GROUPPLURow row)
         {
+            GroupScaleList = new System.Collections.ObjectModel.Collection<int>();
             this.SourceRow = row;
             _groupPLUID = row.NUM;
             _numLevel = row.NUMLEVEL;
