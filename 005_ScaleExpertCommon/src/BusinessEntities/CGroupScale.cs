@@ -532,7 +532,7 @@ namespace ScaleExpertCommon.BusinessEntities
         {
             get
             {
-                if (_description.Length > 0)
+                if (!string.IsNullOrEmpty(_description))
                 {
                     return _description;
                 }
