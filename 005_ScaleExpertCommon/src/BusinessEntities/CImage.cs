@@ -64,7 +64,7 @@ namespace ScaleExpertCommon.BusinessEntities
         {
             get
             {
-                if (_path.Length > 0)
+                if (!string.IsNullOrEmpty(_path))
                 {
                     return _path;
                 }
