@@ -55,7 +55,7 @@ namespace ScaleExpertCommon.BusinessEntities
         {
             get
             {
-                if (_def_Font.Length > 0)
+                if (!string.IsNullOrEmpty(_def_Font))
                 {
                     return _def_Font;
                 }
