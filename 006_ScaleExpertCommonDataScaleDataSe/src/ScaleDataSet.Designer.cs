@@ -8945,6 +8945,7 @@ namespace ScaleExpertCommon.Data {
             public bool IsFUNCTNull() { return this.IsNull(this.tableT_KEY.FUNCTColumn); }
             public void SetFUNCTNull() { this[this.tableT_KEY.FUNCTColumn] = global::System.Convert.DBNull; }
             public bool IsGROUPKEYNull() { return this.IsNull(this.tableT_KEY.GROUPKEYColumn); }
+            public void SetGROUPKEYNull() { this[this.tableT_KEY.GROUPKEYColumn] = global::System.Convert.DBNull; }
             public bool IsFONTNull() { return this.IsNull(this.tableT_KEY.FONTColumn); }
             public void SetFONTNull() { this[this.tableT_KEY.FONTColumn] = global::System.Convert.DBNull; }
             public bool IsNAMENull() { return this.IsNull(this.tableT_KEY.NAMEColumn); }

@@ -118,6 +118,7 @@ namespace ScaleExpertCommon.BusinessEntities
             result.Funct = NewKey.Funct;
             result.GroupKey = NewKey.GroupKey;
             result.KeyID = KeyNumber;
+            result.f_Image = NewKey.f_Image;
             result.Name = NewKey.Name;
             return result;
         }
@@ -147,6 +148,7 @@ namespace ScaleExpertCommon.BusinessEntities
             result.Funct = NewKey.Funct;
             result.GroupKey = NewKey.GroupKey;
             result.KeyID = NewKey.KeyID;
+            result.f_Image = NewKey.f_Image;
             result.Name = NewKey.Name;
             return result;
         }
@@ -172,6 +174,8 @@ namespace ScaleExpertCommon.BusinessEntities
             else KeyRow.SetF_GS_PLUNull();
             if (_funct != null) KeyRow.FUNCT = (int)_funct;
             else KeyRow.SetFUNCTNull();
+            if (_groupKey != null) KeyRow.GROUPKEY = (int)_groupKey;
+            else KeyRow.SetGROUPKEYNull();
            
             if (_f_image != null) KeyRow.F_IMAGE = (int)_f_image;
             else KeyRow.SetF_IMAGENull();
