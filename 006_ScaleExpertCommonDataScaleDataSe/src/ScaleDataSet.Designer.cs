@@ -9819,6 +9819,7 @@ namespace ScaleExpertCommon.Data {
             public bool IsBARCODE_FLAGNull() { return this.IsNull(this.tableT_PLU.BARCODE_FLAGColumn); }
             public void SetBARCODE_FLAGNull() { this[this.tableT_PLU.BARCODE_FLAGColumn] = global::System.Convert.DBNull; }
             public bool IsCONTAINER_NONull() { return this.IsNull(this.tableT_PLU.CONTAINER_NOColumn); }
+            public void SetCONTAINER_NONull() { this[this.tableT_PLU.CONTAINER_NOColumn] = global::System.Convert.DBNull; }
         }
 
         /// <summary>

@@ -145,6 +145,7 @@ namespace ScaleExpertCommon.BusinessEntities
             if (this.def_Place.HasValue) row.DEF_PLACE = this.def_Place.Value; else row.SetDEF_PLACENull();
             if (this.def_PLU.HasValue) row.DEF_PLU = this.def_PLU.Value; else row.SetDEF_PLUNull();
             if (this.def_QuanSymbol.HasValue) row.DEF_QUANSYMBOL = this.def_QuanSymbol.Value; else row.SetDEF_QUANSYMBOLNull();
+            if (this.container_No.HasValue) row.CONTAINER_NO = this.container_No.Value; else row.SetCONTAINER_NONull();
             if (this.def_SpecMessage.HasValue) row.DEF_SPECMESSAGE = this.def_SpecMessage.Value; else row.SetDEF_SPECMESSAGENull();
             if (this.def_SpecMessageFont != null) this.def_SpecMessageFont = this.def_SpecMessageFont.TrimEnd('\n');
             row.DEF_SPECMESSAGEFONT = this.def_SpecMessageFont;
