@@ -34,7 +34,7 @@ namespace ScaleExpertCommon.BusinessEntities
                     break;
                 }
                 this._fileName[i] = (string)row[(2 + (i * 2))];
-                this._f_Video[i] = (int?)row[2 + i * 2 + 1];
+                this._f_Video[i] = row.IsNull(2 + i * 2 + 1) ? null : (int?)row[2 + i * 2 + 1];
             }
             if (!row.IsDOWNLOADNull())
             {
