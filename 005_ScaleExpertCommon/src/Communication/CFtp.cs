@@ -190,10 +190,12 @@ namespace ScaleExpertCommon.Communication
                 sock.ReceiveTimeout = 5000;
                 
                 // Соединяемся
+                ConnectDone.Reset();
+                crossException = null;
                 sock.BeginConnect(address, Port, new AsyncCallback(ConnectCallback), sock);
 
-                // ConnectDone is never reset, so a second OpenConnection on the same instance does
-                // not wait.
+                // ConnectDone is reset before each connect, so every OpenConnection waits for its
+                // own result.
                 if (!ConnectDone.WaitOne(30000, true))
                 {
                     throw new Exception("Error opening command connection: timeout");
@@ -216,16 +218,26 @@ namespace ScaleExpertCommon.Communication
         /* ==========  Авторизация  ======== */  
             bool NeedPass_ = false;
             SendFtpCommand("USER " + User);
-            // Drains every queued reply and keeps only whether any of them was 331.
+            // Drains every queued reply, noting whether any of them was 331 and failing on 530.
             while (requestQueue.Count > 0)
             {
-                if (GetLastCode() == "331")
+                string code = GetLastCode();
+                if (code == "331")
                 {
                     NeedPass_ = true;
+                }
+                else if (code == "530")
+                {
+                    throw new FtpException("Login rejected by server");
                 }
             }
             if (NeedPass | NeedPass_)            
                 SendFtpCommand("PASS " + Pass);
+            while (requestQueue.Count > 0)
+            {
+                if (GetLastCode() == "530")
+                    throw new FtpException("Login rejected by server");
+            }
         }
 
         public void OpenDataConnection(bool sendData)
@@ -371,9 +383,10 @@ namespace ScaleExpertCommon.Communication
         /*  ======  Отправить данные  === */
             try
             {
-                // An accept is queued before STOR so the server's data connection is caught. The
-                // 200 ms pause lets the accept start first.
-                udataSock.BeginAccept(SocketCallback, udataSock);
+                // An accept is queued before STOR so the server's data connection is caught, unless
+                // one is still pending. The 200 ms pause lets the accept start first.
+                if (listenResult == null || listenResult.IsCompleted)
+                    listenResult = udataSock.BeginAccept(SocketCallback, udataSock);
                 Thread.Sleep(200);
                 sendingData = data;
                 SendFtpCommand("STOR " + FileName);
@@ -404,7 +417,7 @@ namespace ScaleExpertCommon.Communication
 				if (bytesRead > 0)
 				{
                     // Received bytes are decoded as code page 866 and appended to receivedData.
-                    // The field is never cleared, so successive downloads accumulate.
+                    // The field is cleared at the start of each download.
                     receivedData += System.Text.Encoding.GetEncoding(866).GetString(receiveBuffer, 0, bytesRead);
                     Thread.Sleep(1000);
                     socket.BeginReceive(receiveBuffer, 0, receiveBuffer.Length, 0,
@@ -574,6 +587,8 @@ namespace ScaleExpertCommon.Communication
                     $",{p1},{p2}";
 				SendFtpCommand(portCommand);
 
+				receivedData = "";
+				ReceiveDone.Reset();
 				DownloadFileName = FileName;
 
                 // Готовимся принять файл
