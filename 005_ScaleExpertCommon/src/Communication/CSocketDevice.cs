@@ -69,6 +69,8 @@ namespace ScaleExpertCommon.Communication
                                 $@"с сообщением: удаленный хост не ответил в течении {MillisecondsTimeout / 1000} секунд");
                         return false;
                     }
+
+                    _socket.EndConnect(_asyncResult);
                 }
             }
             catch (SocketException e)
@@ -106,7 +108,13 @@ namespace ScaleExpertCommon.Communication
             // The Shutdown, Close, Dispose order ends both directions before release. _socket is
             // set to null so the next Read or Write reopens it.
             Active = false;
-            _socket?.Shutdown(SocketShutdown.Both);
+            try
+            {
+                _socket?.Shutdown(SocketShutdown.Both);
+            }
+            catch (SocketException)
+            {
+            }
             _socket?.Close();
             _socket?.Dispose();
             _socket = null;
