@@ -83,7 +83,7 @@ namespace ScaleExpertCommon.Communication
                     
                     //Файловые коды ошибок  - для FTP запросов
                     case "350":
-                            CommandState_ = FtpCommandState.Error; break;
+                            CommandState_ = FtpCommandState.Completed; break;
                     case "450":
                             CommandState_ = FtpCommandState.Error; break;
                     case "500":
