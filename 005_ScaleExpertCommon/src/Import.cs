@@ -53,6 +53,8 @@ namespace ScaleExpertCommon
                 string[] PLURecord;
                 FileStream filstr = null;
                 StreamReader streamRead = null;
+                FileStream fs1 = null;
+                StreamWriter SW1 = null;
 
                 try
                 {
@@ -62,7 +64,7 @@ namespace ScaleExpertCommon
                     filstr = (FileStream)stream;
                     // The feedback file is created before the empty-file check, so an empty input
                     // still leaves an empty feedback file and is not moved.
-                    FileStream fs1 = new FileStream(String.Format("{0}\\feedback - {1:yyyy-MM-dd HH-mm-ss} - {2}", importFolder,
+                    fs1 = new FileStream(String.Format("{0}\\feedback - {1:yyyy-MM-dd HH-mm-ss} - {2}", importFolder,
                                                                 DateTime.Now, fileName), FileMode.Create,
                                                                 FileAccess.ReadWrite, FileShare.None);
                     if (filstr.Length == 0)
@@ -78,7 +80,7 @@ namespace ScaleExpertCommon
                     PLUReference.LoadAll(Connection);
 
                     streamRead = new StreamReader(filstr, Encoding.GetEncoding(1251));
-                    StreamWriter SW1 = new StreamWriter(fs1, Encoding.GetEncoding(1251));
+                    SW1 = new StreamWriter(fs1, Encoding.GetEncoding(1251));
 
                     //Перебор позиций в файле
                     while (!streamRead.EndOfStream)
@@ -216,10 +218,10 @@ namespace ScaleExpertCommon
 
                         newPLU.UsedByDate = PLURecord[15] == "" ? null : (int?)Convert.ToInt32(PLURecord[15]);
 
-                        newPLU.Cost = PLURecord[16] == "" ? null : (decimal?)Convert.ToDecimal(PLURecord[16]);
+                        newPLU.Cost = PLURecord[16] == "" ? null : (decimal?)Convert.ToDecimal(PLURecord[16].Replace('.', ','));
 
-                        newPLU.Tare = PLURecord[17] == "" ? null : (decimal?)Convert.ToDecimal(PLURecord[17]);
-                        newPLU.Quantity = PLURecord[18] == "" ? null : (decimal?)Convert.ToDecimal(PLURecord[18]);
+                        newPLU.Tare = PLURecord[17] == "" ? null : (decimal?)Convert.ToDecimal(PLURecord[17].Replace('.', ','));
+                        newPLU.Quantity = PLURecord[18] == "" ? null : (decimal?)Convert.ToDecimal(PLURecord[18].Replace('.', ','));
                         
                         newPLU.def_QuanSymbol = PLURecord[19] == "" ? null : (int?)Convert.ToInt32(PLURecord[19]);
 
@@ -456,7 +458,16 @@ namespace ScaleExpertCommon
                         filstr.Close();
                     }
 
-                    // The rethrow resets the stack trace. The feedback writer is not closed on
+                    if (SW1 != null)
+                    {
+                        SW1.Close();
+                    }
+                    else if (fs1 != null)
+                    {
+                        fs1.Close();
+                    }
+
+                    // The rethrow resets the stack trace. The feedback writer is closed on
                     // this path.
                     throw Exception;
                 }
@@ -489,12 +500,14 @@ namespace ScaleExpertCommon
                 TimeSpan dt2 = new TimeSpan(DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
                 TimeSpan dt3 = autoUploadEnd;
                 // The window crosses midnight, for example 22:00 to 02:00. The end becomes 26:00
-                // and the current time is shifted by one day. The shift is applied whatever the
-                // hour.
+                // and the current time is shifted by one day when it is before the start.
                 if (autoUploadStart > autoUploadEnd)
                 {
                     dt3 = autoUploadEnd.Add(new TimeSpan(1, 0, 0, 0));
-                    dt2 = dt2.Add(new TimeSpan(1, 0, 0, 0));
+                    if (dt2 < autoUploadStart)
+                    {
+                        dt2 = dt2.Add(new TimeSpan(1, 0, 0, 0));
+                    }
                 }
                                     
                 // A window with equal start and end, after the shift, counts as always open.
