@@ -110,7 +110,10 @@ namespace ScaleExpertCommon.References
                 errorCallback1("Ошибка при создании новой записи в базе данных:\r\n" + ex.Message);
             }
             Update();
-            // The number comes from a name lookup, so a duplicate name returns the older row.
+            // The given number is returned when that row now holds the name; otherwise the name lookup decides.
+            ScaleDataSet.T_MESSAGERow inserted = DataSet.T_MESSAGE.FindByNUM(obj.MessageID);
+            if (inserted != null && inserted.NAME == obj.Name)
+                return obj.MessageID;
             return GetMessageIDByName(obj.Name);
         }
 
