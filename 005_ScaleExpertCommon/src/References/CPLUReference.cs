@@ -810,11 +810,12 @@ namespace ScaleExpertCommon.References
 
 			if (user.UserRole.HasPermission(UserPermissionFlags.CanInsertUserGroupPlu))
 			{
-				// After LoadAll this adapter was never created, so it is made here. It gets no
-				// connection before Fill and Insert.
+				// After LoadAll this adapter was never created, so it is made here. It uses the
+				// connection of the group adapter.
 				if (c_User_GroupPLU_adapter == null)
 				{
 					c_User_GroupPLU_adapter = new ScaleDataSetTableAdapters.C_USER_GROUPPLUTableAdapter();
+					c_User_GroupPLU_adapter.Connection = t_GroupPLU_adapter.Connection;
 					c_User_GroupPLU_adapter.Fill(DataSet.C_USER_GROUPPLU);
 				}
 				c_User_GroupPLU_adapter.Insert(user.UserID, obj.GroupPLUID);
