@@ -84,11 +84,15 @@ namespace ScaleExpertCommon.References
 		}
 
 		/// <summary>
-		/// Insert errors go to the callback only; the ID is then found by name and is 0 if nothing
-		/// was stored.
+		/// Insert errors go to the callback and give 0; otherwise the ID is that of the new row with
+		/// this name, or 0 if nothing was stored.
 		/// </summary>
 		public int InsertVideo(CVideo obj, ErrorOccurance errorCallback1)
 		{
+			var existingIDs = new System.Collections.Generic.HashSet<int>();
+			foreach (ScaleDataSet.T_VIDEORow d in DataSet.T_VIDEO)
+				existingIDs.Add(d.NUM);
+
 			try
 			{
 				t_Video_adapter.Insert(obj.Name, obj.Data, obj.Path);
@@ -96,11 +100,16 @@ namespace ScaleExpertCommon.References
 			catch (FbException ex)
 			{
 				errorCallback1("Ошибка при создании новой записи в базе данных:\r\n" + ex.Message);
+				Update();
+				return 0;
 			}
 
 			Update();
 
-			return GetVideoIDByName(obj.Name);
+			foreach (ScaleDataSet.T_VIDEORow d in DataSet.T_VIDEO)
+				if (d.NAME == obj.Name && !existingIDs.Contains(d.NUM))
+					return d.NUM;
+			return 0;
 		}
 
 		public void DeleteVideo(CVideo obj)
