@@ -175,16 +175,14 @@ namespace ScaleExpertCommon.ScaleTypes
             var prnformats = new List<PrintFormatDot>();
             var fieldformats = new List<PrintFormatFieldDot>();
 
-            // Labels are marked as sent right after conversion, before the upload below, so a
-            // failed upload still leaves them marked DonotDownload.
-            foreach (var label in labelList.Where(l => (l.Download == (int)DownloadState.Download)))
+            // Labels are marked as sent only on the last scale and only after both uploads below
+            // succeed.
+            var labelsToSend = labelList.Where(l => (l.Download == (int)DownloadState.Download)).ToList();
+            foreach (var label in labelsToSend)
             {
                 (IEnumerable<PrintFormatDot> prnFormat, IEnumerable<PrintFormatFieldDot> fieldFormat) converted = DIGIRM5800LabelConverter.Convert(label);
                 prnformats.AddRange(converted.prnFormat);
                 fieldformats.AddRange(converted.fieldFormat);
-
-                label.Download = (int)DownloadState.DonotDownload;
-                _scaleReference.UpdateLabel(label);
             }
 
             // All converted labels go into one print format file and one field file; if no label
@@ -194,6 +192,7 @@ namespace ScaleExpertCommon.ScaleTypes
 
             var prnformatsStream = new MemoryStream(GetCodedString(prnformatsCsv));
             var fieldformatsStream = new MemoryStream(GetCodedString(fieldformatsCsv));
+            var uploadFailed = false;
 
             try
             {
@@ -206,6 +205,7 @@ namespace ScaleExpertCommon.ScaleTypes
             catch (Exception ex)
             {
                 errorMessage += $";{Environment.NewLine}Load Print Format: {ex.Message}";
+                uploadFailed = true;
             }
 
             try
@@ -219,6 +219,16 @@ namespace ScaleExpertCommon.ScaleTypes
             catch (Exception ex)
             {
                 errorMessage += $";{Environment.NewLine}Load Print Format Fields: {ex.Message}";
+                uploadFailed = true;
+            }
+
+            if (IsLastScale && !uploadFailed)
+            {
+                foreach (var label in labelsToSend)
+                {
+                    label.Download = (int)DownloadState.DonotDownload;
+                    _scaleReference.UpdateLabel(label);
+                }
             }
         }
 
