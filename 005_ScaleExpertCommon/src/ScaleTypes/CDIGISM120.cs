@@ -399,9 +399,8 @@ namespace ScaleExpertCommon.ScaleTypes
         }
         protected byte[] GetCodedString(string Str)
         {
-            // The buffer is sized for the worst case of the original length. Substitutions that
-            // lengthen the string could exceed it, so GetBytes would throw.
-            byte[] bt = new byte[_encoding.GetMaxByteCount(Str.Length)];
+            // The buffer is sized for the worst case of the string after all substitutions.
+            byte[] bt;
             int Count;
             if (_codePage?.StrVal != null)
                 foreach (var pair in _codePage.StrVal)
@@ -411,6 +410,7 @@ namespace ScaleExpertCommon.ScaleTypes
             if (_encoding.CodePage == 866 || _encoding.CodePage == Encoding.UTF8.CodePage)
                 Str = Str.Replace('і', 'i').Replace('І', 'I');
 
+            bt = new byte[_encoding.GetMaxByteCount(Str.Length)];
             Count = _encoding.GetBytes(Str, 0, Str.Length, bt, 0);
             // Trims the buffer to the bytes actually written, so the upload carries no trailing
             // zeros.
