@@ -194,9 +194,11 @@ namespace ScaleExpertCommon.ScaleTypes
 		}
 
 			// Группа
-			if( curPLU.f_Group != null )
-				CConvertEx.IntToBcd( buffBlk, curPLU.f_Group.Value, iLen, 2 );
-			iLen += 2;
+			if( curProd.f_GroupPLU != null ) {
+				if( curPLU.f_Group != null )
+					CConvertEx.IntToBcd( buffBlk, curPLU.f_Group.Value, iLen, 2 );
+				iLen += 2;
+			}
 
 			// Срок годности
 			if( curProd.SaleByDate != null ) {
@@ -873,9 +875,10 @@ namespace ScaleExpertCommon.ScaleTypes
 			Error = "";
 			int result = 0;
 			// The stream wraps the logo bytes and then writes them over themselves. Its position
-			// is left at the end, and Bitmap is then given that stream.
+			// is moved back to the start, and Bitmap is then given that stream.
 			MemoryStream memLogo = new MemoryStream( curLogo.Data, true );
 			memLogo.Write( curLogo.Data, 0, curLogo.Data.Length );
+			memLogo.Position = 0;
 			Bitmap img = new Bitmap( memLogo, true );
 
 			int width = 16;
