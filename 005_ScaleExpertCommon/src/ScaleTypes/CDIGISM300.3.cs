@@ -46,8 +46,8 @@ namespace ScaleExpertCommon.ScaleTypes
                 Error = "Ошибка загрузки: размер изображения " + image.ImageID + " больше допустимого";
                 return -2;
             }
-            // j is declared outside the chunk loop so that each new chunk resumes at the row after
-            // the one where the previous chunk stopped.
+            // j and i are declared outside the chunk loop so that each new chunk resumes at the
+            // pixel after the one where the previous chunk stopped.
             int j = 0, i = 0;
             byte[] data = null;
             byte[] temp = null;
@@ -92,7 +92,7 @@ namespace ScaleExpertCommon.ScaleTypes
                 int BitIdx = 7, TempIdx = 0;
                 for (; j < bmp.Height; j++)
                 {
-                    for (i = 0; i < w * 8; i++)
+                    for (; i < w * 8; i++)
                     {
                         // Rows are taken from the bottom of the bitmap upward. A pixel whose
                         // average of R, G and B is 128 or less becomes a set bit, most significant
@@ -115,13 +115,19 @@ namespace ScaleExpertCommon.ScaleTypes
                         else
                             BitIdx--;
                     }
-                    // When the chunk is full, j is advanced before leaving the loop so that the
-                    // next chunk starts from the next row.
+                    // When the chunk is full, i is advanced before leaving the loop so that the
+                    // next chunk starts from the next pixel, moving to the next row at row end.
                     if (BitIdx == 0 && TempIdx == temp.Length - 1)
                     {
-                        j++;
+                        i++;
+                        if (i == w * 8)
+                        {
+                            i = 0;
+                            j++;
+                        }
                         break;
                     }
+                    i = 0;
                 }
 
                 temp.CopyTo(data, k);
