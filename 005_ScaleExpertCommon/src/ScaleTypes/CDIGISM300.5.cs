@@ -133,6 +133,8 @@ namespace ScaleExpertCommon.ScaleTypes
             Config.ParseConfig(scale.PropertyEx);
 
             ScaleDataSet resultSet = new ScaleDataSet();
+            // Prices and specs are filled here even after a section has set resultSet to null.
+            ScaleDataSet dataSet = resultSet;
 
             if (!OpenSocket(this.errorCallback))
             {
@@ -186,20 +188,20 @@ namespace ScaleExpertCommon.ScaleTypes
             {
                 foreach (CGS_PLU gsPlu in GroupScale.PLUList)
                 {
-                    ScaleDataSet.T_PLURow pluRow = resultSet.T_PLU.NewT_PLURow();
+                    ScaleDataSet.T_PLURow pluRow = dataSet.T_PLU.NewT_PLURow();
                     pluRow.NUM = gsPlu.GS_PLUID;
                     pluRow.NAME = gsPlu.Name;
                     if (GetPLUPriceFromScale(pluRow))
-                        resultSet.T_PLU.AddT_PLURow(pluRow);
+                        dataSet.T_PLU.AddT_PLURow(pluRow);
                 }
             }
             // Загрузка Specs
             if (dataList.Contains("Specs"))
             {
-                ScaleDataSet.T_BinaryDataRow SpecsRow = resultSet.T_BinaryData.NewT_BinaryDataRow();
+                ScaleDataSet.T_BinaryDataRow SpecsRow = dataSet.T_BinaryData.NewT_BinaryDataRow();
                 SpecsRow.NUM = 1;
                 SpecsRow.Data = GetSpecsFromScale(Convert.ToInt32(scale.Property.Split('.')[3]));
-                resultSet.T_BinaryData.AddT_BinaryDataRow(SpecsRow);
+                dataSet.T_BinaryData.AddT_BinaryDataRow(SpecsRow);
 
             }
             // Загрузка списка PLU
