@@ -400,7 +400,7 @@ namespace ScaleExpertCommon.ScaleTypes
 
 
                 if (is_Label21)
-                    cnt += 33;
+                    cnt += 2;
 
 
                 if (is_Label31)
