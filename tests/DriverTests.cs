@@ -158,9 +158,15 @@ namespace ScaleExpert.Tests
         {
             DigiScale(31);
             var plus = new[] { Plu("Сыр", 450.50m), Plu("Хлеб", 39.90m) };
-            var group = Group(10, "", plus, 31);
+            int gs = MakeGroup(10, "", plus, 31);
+            // An article outside every article group is sent without the group field, its sell-by days after the flags.
+            Sql("UPDATE T_PLU SET F_GROUPPLU = NULL, SALEBYDATE = 7 WHERE NUM = @p", plus[1].PLUID);
+            var group = ServerGroup(gs);
             Assert.Equal("", Load(group));
             Assert.Equal(plus.Select(p => (p.PLUID, p.Price)), Prices(group));
+            group.GetDataFromScale(group.ScaleList[0], new Hashtable { { "PLU", null } });
+            using (var command = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT SALEBYDATE FROM T_PLU WHERE NUM = " + plus[1].PLUID, con))
+                Assert.Equal(7, command.ExecuteScalar());
         }
 
         [Fact]

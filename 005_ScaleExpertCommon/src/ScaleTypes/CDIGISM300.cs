@@ -214,10 +214,13 @@ namespace ScaleExpertCommon.ScaleTypes
 			}
 
 			//Group
-			if (curPLU.f_Group != null)
-				CConvertEx.IntToBcd(data, (long)curPLU.f_Group, cur, 2);
-			// The group field always takes two bytes. When there is no group they stay zero.
-			cur += 2;
+			if (plu.f_GroupPLU != null)
+			{
+				if (curPLU.f_Group != null)
+					CConvertEx.IntToBcd(data, (long)curPLU.f_Group, cur, 2);
+				// The group field takes two bytes when its flag is set. When there is no group they stay zero.
+				cur += 2;
+			}
 
 			//Sale by date
 			if (plu.SaleByDate != null)
