@@ -162,6 +162,7 @@ namespace ScaleExpertCommon.ScaleTypes
             }
 
             Transaction.RetrievalDate = RetrievalDate;
+            ptr = 0;
             // Skips the status byte at offset 0. The fields below are read strictly in sequence,
             // so their order must not change.
             ptr++;
