@@ -54,7 +54,7 @@ namespace ScaleExpertCommon.ScaleTypes.Converters
                 MG = plu.f_GroupPLU,
                 Cost = plu.Cost,
                 SellByDate = plu.SaleByDate,
-                SellByTime = plu.InputSaleByTime.HasValue ? plu.SaleByTime.Value.ToString("HHmm") : string.Empty,
+                SellByTime = plu.SaleByTime.HasValue ? plu.SaleByTime.Value.ToString("HHmm") : string.Empty,
                 UsedByDate = plu.UsedByDate,
                 PackedDate = plu.PackedDate,
                 PackedTime = plu.PackedTime.HasValue ? plu.PackedTime.Value.ToString("HHmm") : string.Empty,
