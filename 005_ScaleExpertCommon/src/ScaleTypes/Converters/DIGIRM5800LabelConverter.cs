@@ -96,8 +96,8 @@ namespace ScaleExpertCommon.ScaleTypes.Converters
         }
 
         /// <summary>
-        /// Text field: values are x,y,size,?,status,angle; index 3 is read by no part of this
-        /// method. Fewer than six values throws IndexOutOfRangeException.
+        /// Text field: values are x,y,size[,digits],status,angle; status and angle are the last two
+        /// values. Fewer than three values throws IndexOutOfRangeException.
         /// </summary>
         private static PrintFormatFieldDot ParseType1(int labelId, string field, string param)
         {
@@ -112,11 +112,11 @@ namespace ScaleExpertCommon.ScaleTypes.Converters
             int yPosition = DIGIRM5800FieldSizeConverter.Convert(x);
             int xPosition = DIGIRM5800FieldSizeConverter.Convert(y);
             return Write(fieldCode, xPosition, yPosition, //xPos, yPos
-                         DIGIRM5800LabelFieldPrintStatusConverter.Convert(values[4]),//print status
+                         DIGIRM5800LabelFieldPrintStatusConverter.Convert(values[values.Length - 2]),//print status
                          code: code,
                          labelType: isTotal ? 1 : 0,
                          characterSize: DIGIRM5800CharacterSizeConverter.Convert(values[2]),
-                         angle: DIGIRM5800LabelFieldAngleConverter.Convert(values[5]));
+                         angle: DIGIRM5800LabelFieldAngleConverter.Convert(values[values.Length - 1]));
         }
 
         /// <summary>
@@ -215,8 +215,8 @@ namespace ScaleExpertCommon.ScaleTypes.Converters
         }
 
         /// <summary>
-        /// Logo: same layout as ParseType5, but code is left at Write's default of 1 instead of the
-        /// label id, and labelType is fixed at 0.
+        /// Logo: same layout as ParseType5, with code set to the label id and labelType fixed at
+        /// 0.
         /// </summary>
         private static PrintFormatFieldDot ParseB2(int labelId, string field, string param)
         {
@@ -232,6 +232,7 @@ namespace ScaleExpertCommon.ScaleTypes.Converters
             return Write(fieldCode, //xPos, yPos
                              xPosition, yPosition,
                              DIGIRM5800LabelFieldPrintStatusConverter.Convert(values[5]),//print status
+                             code: labelId,
                              labelType: 0,
                              linkedFile: 0,
                              angle: DIGIRM5800LabelFieldAngleConverter.Convert(values[6]),
