@@ -231,16 +231,16 @@ namespace ScaleExpertCommon.ScaleTypes.Converters
         /// </summary>
         static PrintFormatField ParseType1(int labelId, string field, string param)
         {
-            // Layout is x,y,character size,?,print status,angle. Index 3 is never read. Fewer than
-            // six items throws IndexOutOfRangeException.
+            // Layout is x,y,character size[,digits],print status,angle. Print status and angle are
+            // the last two items. Fewer than three items throws IndexOutOfRangeException.
             var splitedParameter = param.Split(',');
             var isForTotal = ParseForTotalField(field);
             
             var xPosition = int.Parse(splitedParameter[0]);
             var yPosition = int.Parse(splitedParameter[1]);
             var characterSize = splitedParameter[2];
-            var printStatus = splitedParameter[4];
-            var angle = splitedParameter[5];
+            var printStatus = splitedParameter[splitedParameter.Length - 2];
+            var angle = splitedParameter[splitedParameter.Length - 1];
 
             // The TOTAL prefix is stripped before the enum lookup, so PLUNO and TOTALPLUNO share a
             // field code and differ only by label type 1.
@@ -409,7 +409,7 @@ namespace ScaleExpertCommon.ScaleTypes.Converters
                 yPosition: DIGISM120FieldSizeConverter.Convert(y1),
                 xPosition: DIGISM120FieldSizeConverter.Convert(x1),
                 printStatus: DIGISM120LabelFieldPrintStatusConverter.Convert(splitedParameter[5]),
-                code: 1,
+                code: labelId,
                 angle: DIGISM120LabelFieldAngleConverter.Convert(splitedParameter[6]),
                 width: DIGISM120FieldSizeConverter.Convert(x2),
                 height: DIGISM120FieldSizeConverter.Convert(y2)
