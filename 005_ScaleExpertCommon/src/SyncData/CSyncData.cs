@@ -72,13 +72,19 @@ namespace ScaleExpertCommon.SyncData
 
         private void InitSync()
         {
-            // Even after the last listener is removed, QueueEvents is still called with an empty
-            // array.
-            if (_events.Count != 0 && _isRuning)
+            // After the last listener is removed, the queued events are cancelled and nothing is
+            // requeued.
+            if (_isRuning)
+            {
                 _revent.CancelEvents();
+                _isRuning = false;
+            }
 
-            _revent.QueueEvents(_events.ToArray());
-            _isRuning = true;
+            if (_events.Count != 0)
+            {
+                _revent.QueueEvents(_events.ToArray());
+                _isRuning = true;
+            }
         }
 
         /// <summary>
