@@ -9,6 +9,16 @@ namespace FenleLio
         {
             var buff = new byte[length];
             random.GetNonZeroBytes(buff);
+            var one = new byte[1];
+            for (var i = 0; i < buff.Length; i++)
+            {
+                buff[i] &= 0x7F;
+                while (buff[i] == 0)
+                {
+                    random.GetNonZeroBytes(one);
+                    buff[i] = (byte)(one[0] & 0x7F);
+                }
+            }
             return Encoding.ASCII.GetString(buff);
         }
     }
