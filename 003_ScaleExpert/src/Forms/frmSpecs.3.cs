@@ -120,9 +120,9 @@ namespace Scale_Expert.Forms
         private void FillSpec86(TextBox tb)
         {
             // Field 68 is the lower nibble and field 69 the upper nibble of byte 40, so here the
-            // lower nibble is the high digit. The other 16-weighted fields use the opposite order.
-            // A byte of 0x2A gives 10*16 + 2 = 162, and the range is 0..255.
-            tb.Text = (GetValue(CharN(68)) * 16 + GetValue(CharN(69))).ToString();
+            // upper nibble is the high digit, as in the other 16-weighted fields.
+            // A byte of 0x2A gives 2*16 + 10 = 42, and the range is 0..255.
+            tb.Text = (GetValue(CharN(69)) * 16 + GetValue(CharN(68))).ToString();
         }
         // set bits 1,3,5 to decimal
         private void FillSpec87(TextBox tb)

@@ -703,10 +703,10 @@ namespace Scale_Expert.Forms
                 if (Val < 0 || Val > 255) { throw new Exception(); }
 
                 // The value is split by 16 rather than digit by digit. For example, 200 = 12 * 16
-                // + 8, so position 68 gets 12 and position 69 gets 8. The 0..255 range keeps both
-                // parts within 0..15.
-                ChangeCharN(68, (byte)(Val / 16));
-                ChangeCharN(69, (byte)(Val % 16));
+                // + 8, so position 69 (the upper nibble) gets 12 and position 68 gets 8. The 0..255
+                // range keeps both parts within 0..15.
+                ChangeCharN(69, (byte)(Val / 16));
+                ChangeCharN(68, (byte)(Val % 16));
             }
             catch
             {
