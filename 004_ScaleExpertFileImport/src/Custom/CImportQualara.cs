@@ -78,8 +78,7 @@ namespace ScaleExpert.FileImport.Custom
             
             PLU.f_GroupPLU = _groupPlu.GroupPLUID;
 
-            // RemoveEmptyEntries makes a blank field shift all later fields left.
-            string[] values = record.Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] values = record.Split(new string[] { "\t" }, StringSplitOptions.None);
 
             PLU.def_PLU = Convert.ToInt32(values[0]);
             PLU.PLUID = (int)PLU.def_PLU;
