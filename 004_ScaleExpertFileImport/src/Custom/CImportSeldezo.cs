@@ -190,7 +190,7 @@ namespace ScaleExpert.FileImport.Custom
             plu.EAN = record.SelectSingleNode("Barcode").InnerText.Substring(2);
 
 
-            plu.Price = Convert.ToDecimal(record.SelectSingleNode("Price").InnerText); // цена товара
+            plu.Price = Convert.ToDecimal(record.SelectSingleNode("Price").InnerText.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture); // цена товара
 
             // Each text line is cut to 51 characters before the two are joined with a newline.
             string itemName1 = record.SelectSingleNode("ItemText1").InnerText.Length > 51
