@@ -353,6 +353,7 @@ namespace Scale_Expert
                     // the stored image bytes.
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image1_Row.DATA, true);
                     stream.Write(_Def_Image1_Row.DATA, 0, _Def_Image1_Row.DATA.Length);
+                    stream.Position = 0;
                     // GDI+ needs the source stream to stay alive for the Image's lifetime, which
                     // is why the stream is not disposed here. Each read of the property decodes a
                     // new Image from the bytes.
@@ -376,6 +377,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image2_Row.DATA, true);
                     stream.Write(_Def_Image2_Row.DATA, 0, _Def_Image2_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -396,6 +398,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image3_Row.DATA, true);
                     stream.Write(_Def_Image3_Row.DATA, 0, _Def_Image3_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -414,6 +417,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image4_Row.DATA, true);
                     stream.Write(_Def_Image4_Row.DATA, 0, _Def_Image4_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -432,6 +436,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image5_Row.DATA, true);
                     stream.Write(_Def_Image5_Row.DATA, 0, _Def_Image5_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -450,6 +455,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image6_Row.DATA, true);
                     stream.Write(_Def_Image6_Row.DATA, 0, _Def_Image6_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -468,6 +474,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image7_Row.DATA, true);
                     stream.Write(_Def_Image7_Row.DATA, 0, _Def_Image7_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -486,6 +493,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image8_Row.DATA, true);
                     stream.Write(_Def_Image8_Row.DATA, 0, _Def_Image8_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -504,6 +512,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image9_Row.DATA, true);
                     stream.Write(_Def_Image9_Row.DATA, 0, _Def_Image9_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -522,6 +531,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_Image10_Row.DATA, true);
                     stream.Write(_Def_Image10_Row.DATA, 0, _Def_Image10_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;
@@ -541,6 +551,7 @@ namespace Scale_Expert
                 {
                     MemoryStream stream = new System.IO.MemoryStream(_Def_ImageKey_Row.DATA, true);
                     stream.Write(_Def_ImageKey_Row.DATA, 0, _Def_ImageKey_Row.DATA.Length);
+                    stream.Position = 0;
                     return Image.FromStream(stream);
                 }
                 else return null;

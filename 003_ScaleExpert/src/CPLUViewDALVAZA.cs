@@ -508,6 +508,7 @@ namespace Scale_Expert
                 // here.
                 MemoryStream memoryStream = new MemoryStream(_Def_Image1_Row.DATA, true);
                 memoryStream.Write(_Def_Image1_Row.DATA, 0, _Def_Image1_Row.DATA.Length);
+                memoryStream.Position = 0;
                 // This throws an ArgumentException if DATA does not hold a format that GDI+ can
                 // read.
                 return Image.FromStream(memoryStream);
@@ -525,6 +526,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image2_Row.DATA, true);
                 memoryStream.Write(_Def_Image2_Row.DATA, 0, _Def_Image2_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -540,6 +542,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image3_Row.DATA, true);
                 memoryStream.Write(_Def_Image3_Row.DATA, 0, _Def_Image3_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -554,6 +557,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image4_Row.DATA, true);
                 memoryStream.Write(_Def_Image4_Row.DATA, 0, _Def_Image4_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -569,6 +573,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image5_Row.DATA, true);
                 memoryStream.Write(_Def_Image5_Row.DATA, 0, _Def_Image5_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -583,6 +588,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image6_Row.DATA, true);
                 memoryStream.Write(_Def_Image6_Row.DATA, 0, _Def_Image6_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -598,6 +604,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image7_Row.DATA, true);
                 memoryStream.Write(_Def_Image7_Row.DATA, 0, _Def_Image7_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -612,6 +619,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image8_Row.DATA, true);
                 memoryStream.Write(_Def_Image8_Row.DATA, 0, _Def_Image8_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -627,6 +635,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image9_Row.DATA, true);
                 memoryStream.Write(_Def_Image9_Row.DATA, 0, _Def_Image9_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -641,6 +650,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_Image10_Row.DATA, true);
                 memoryStream.Write(_Def_Image10_Row.DATA, 0, _Def_Image10_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }
@@ -660,6 +670,7 @@ namespace Scale_Expert
                 }
                 MemoryStream memoryStream = new MemoryStream(_Def_ImageKey_Row.DATA, true);
                 memoryStream.Write(_Def_ImageKey_Row.DATA, 0, _Def_ImageKey_Row.DATA.Length);
+                memoryStream.Position = 0;
                 return Image.FromStream(memoryStream);
             }
         }

@@ -478,6 +478,7 @@ namespace Scale_Expert
                 // GDI+ needs the stream to stay alive for as long as the returned Image is used.
                 var msImage1 = new MemoryStream(_Def_Image1_Row.DATA, true);
                 msImage1.Write(_Def_Image1_Row.DATA, 0, (_Def_Image1_Row.DATA).Length);
+                msImage1.Position = 0;
                 // A new Image is decoded on every read of the property, so repeated grid refreshes
                 // create new bitmaps each time.
                 return Image.FromStream(msImage1);
@@ -498,6 +499,7 @@ namespace Scale_Expert
 
                 var msImage2 = new MemoryStream(_Def_Image2_Row.DATA, true);
                 msImage2.Write(_Def_Image2_Row.DATA, 0, (_Def_Image2_Row.DATA).Length);
+                msImage2.Position = 0;
                 return Image.FromStream(msImage2);
             }
         }
@@ -515,6 +517,7 @@ namespace Scale_Expert
 
                 var msImage3 = new MemoryStream(_Def_Image3_Row.DATA, true);
                 msImage3.Write(_Def_Image3_Row.DATA, 0, (_Def_Image3_Row.DATA).Length);
+                msImage3.Position = 0;
                 return Image.FromStream(msImage3);
             }
         }
@@ -532,6 +535,7 @@ namespace Scale_Expert
 
                 var msImage4 = new MemoryStream(_Def_Image4_Row.DATA, true);
                 msImage4.Write(_Def_Image4_Row.DATA, 0, (_Def_Image4_Row.DATA).Length);
+                msImage4.Position = 0;
                 return Image.FromStream(msImage4);
             }
         }
@@ -549,6 +553,7 @@ namespace Scale_Expert
 
                 var msImage5 = new MemoryStream(_Def_Image5_Row.DATA, true);
                 msImage5.Write(_Def_Image5_Row.DATA, 0, (_Def_Image5_Row.DATA).Length);
+                msImage5.Position = 0;
                 return Image.FromStream(msImage5);
             }
         }
@@ -566,6 +571,7 @@ namespace Scale_Expert
 
                 var msImage6 = new MemoryStream(_Def_Image6_Row.DATA, true);
                 msImage6.Write(_Def_Image6_Row.DATA, 0, (_Def_Image6_Row.DATA).Length);
+                msImage6.Position = 0;
                 return Image.FromStream(msImage6);
             }
         }
@@ -583,6 +589,7 @@ namespace Scale_Expert
 
                 var msImage7 = new MemoryStream(_Def_Image7_Row.DATA, true);
                 msImage7.Write(_Def_Image7_Row.DATA, 0, (_Def_Image7_Row.DATA).Length);
+                msImage7.Position = 0;
                 return Image.FromStream(msImage7);
             }
         }
@@ -600,6 +607,7 @@ namespace Scale_Expert
 
                 var msImage8 = new MemoryStream(_Def_Image8_Row.DATA, true);
                 msImage8.Write(_Def_Image8_Row.DATA, 0, (_Def_Image8_Row.DATA).Length);
+                msImage8.Position = 0;
                 return Image.FromStream(msImage8);
             }
         }
@@ -617,6 +625,7 @@ namespace Scale_Expert
 
                 var msImage9 = new MemoryStream(_Def_Image9_Row.DATA, true);
                 msImage9.Write(_Def_Image9_Row.DATA, 0, (_Def_Image9_Row.DATA).Length);
+                msImage9.Position = 0;
                 return Image.FromStream(msImage9);
             }
         }
@@ -634,6 +643,7 @@ namespace Scale_Expert
 
                 var msImage10 = new MemoryStream(_Def_Image10_Row.DATA, true);
                 msImage10.Write(_Def_Image10_Row.DATA, 0, (_Def_Image10_Row.DATA).Length);
+                msImage10.Position = 0;
                 return Image.FromStream(msImage10);
             }
         }
@@ -652,6 +662,7 @@ namespace Scale_Expert
 
                 var msImageKey = new MemoryStream(_Def_ImageKey_Row.DATA, true);
                 msImageKey.Write(_Def_ImageKey_Row.DATA, 0, (_Def_ImageKey_Row.DATA).Length);
+                msImageKey.Position = 0;
                 return Image.FromStream(msImageKey);
             }
         }

@@ -30,6 +30,7 @@ namespace ScaleExpertCommon.ScaleTypes
             CImage image = imageReference.GetImageByID(curImage.f_Image);
             MemoryStream ms = new MemoryStream(image.Data, true);
             ms.Write(image.Data, 0, image.Data.Length);
+            ms.Position = 0;
             Bitmap bmp = new Bitmap(ms, true);
             // Each row is packed at 1 bit per pixel and padded up to whole bytes. For example, a
             // width of 100 gives 12 full bytes plus 1 byte for the 4 leftover pixels, so w = 13.
