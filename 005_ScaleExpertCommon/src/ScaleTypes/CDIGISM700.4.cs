@@ -114,8 +114,9 @@ namespace ScaleExpertCommon.ScaleTypes
             ScaleStr[curIx++] = res[1];
             ScaleStr[curIx++] = res[0];
 
-            // Status2 keeps only its low byte.
+            // Status2 and DigitNumber keep only their low byte each.
             ScaleStr[curIx++] = (byte)B.Status2;
+            ScaleStr[curIx++] = (byte)B.DigitNumber;
         }
 
         #endregion
