@@ -313,7 +313,7 @@ namespace Scale_Expert
             // Runs even after a failed update, and always before reselecting the row by number.
             Globals.ScaleReference.UpdateHTMLList();
             CurrentHTMLList = hTMLList;
-            SetCurrentRecordByID(hTMLList.HTMLListID);
+            BeginInvoke(new Action<int>(SetCurrentRecordByID), hTMLList.HTMLListID);
         }
     }
 }

@@ -882,7 +882,7 @@ namespace Scale_Expert
                 Globals.ScaleReference.UpdateLabel();
                 CurrentLabel = curLabel;
                 // Reselects the row by its number, which may be new.
-                SetCurrentRecordByID(curLabel.LabelID);
+                BeginInvoke(new Action<int>(SetCurrentRecordByID), curLabel.LabelID);
             }
         }
 
