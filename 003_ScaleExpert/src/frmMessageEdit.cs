@@ -117,13 +117,11 @@ namespace Scale_Expert
             }
             //Проверка длины сообщения
             int l = -1;
-            int l0 = -1;
+            int l0 = 0;
             foreach (DataGridViewRow r in dgvSpecMessage.Rows)
             {
                 l += r.Cells[1].Value.ToString().Length + 1;//Длина строки текста
-                // The same sum is taken over the font strings. For example, sizes "8" and "12"
-                // give -1+2+3 = 4, which is then checked against 20.
-                l0 += r.Cells[0].Value.ToString().Length + 1;//Размер шрифта
+                l0 += 1;//Количество строк
             }
             if (l > 824)//Максимальная длина стоки сообщения
             {

@@ -126,16 +126,14 @@ namespace Scale_Expert
 			}
 			
 			// Starting at -1 and adding length + 1 per row counts one separator between rows. For
-			// example, texts "ab" and "cde" give -1 + 3 + 4 = 6.
+			// example, texts "ab" and "cde" give -1 + 3 + 4 = 6. The row counter starts at 0.
 			var itmp1 = -1;
-			var itmp2 = -1;
+			var itmp2 = 0;
 			
 			foreach (DataGridViewRow drv in dgvPlace.Rows)
 			{
 				itmp1 += drv.Cells[1].Value.ToString().Length + 1;
-				// This adds up the lengths of the font strings. For example, fonts "8" and "12"
-				// give -1 + 2 + 3 = 4.
-				itmp2 += drv.Cells[0].Value.ToString().Length + 1;
+				itmp2 += 1;
 			}
 			
 			if (itmp1 > 206)

@@ -110,16 +110,15 @@ namespace Scale_Expert
 				return false;
 			}
 
-			// Both counters start at -1 so they count one separator between lines rather than one
-			// after each line. For texts "ab" and "cde" this gives -1 + 3 + 4 = 6.
+			// The length counter starts at -1 so it counts one separator between lines rather than
+			// one after each line. For texts "ab" and "cde" this gives -1 + 3 + 4 = 6.
 			Int32 l = -1;
-			// This sums the font-column text lengths in the same way. For fonts "8" and "12" it
-			// gives -1 + 2 + 3 = 4.
-			Int32 l2 = -1;
+			// This counts the lines.
+			Int32 l2 = 0;
 			foreach (DataGridViewRow r in dgvScrollMessage.Rows)
 			{
 				l += r.Cells[1].Value.ToString().Length + 1;
-				l2 += r.Cells[0].Value.ToString().Length + 1;
+				l2 += 1;
 			}
 
 			if (l > 206)

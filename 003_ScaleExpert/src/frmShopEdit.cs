@@ -109,16 +109,14 @@ namespace Scale_Expert
                 return false;
             }
 
-            // Both sums start at -1 so that each row's +1 counts one separator between rows. For
-            // texts "AB" and "CDE": -1 + 3 + 4 = 6, which is 2 + 1 + 3.
+            // The length sum starts at -1 so that each row's +1 counts one separator between rows.
+            // For texts "AB" and "CDE": -1 + 3 + 4 = 6, which is 2 + 1 + 3. The row count starts at 0.
             int Length_dgvShop = -1;
-            int Length_dgvShop2 = -1;
+            int Length_dgvShop2 = 0;
             foreach (DataGridViewRow row in dgvShop.Rows)
             {
                 Length_dgvShop += row.Cells[1].Value.ToString().Length + 1;
-                // This sums the lengths of the font-size strings plus separators, not the number
-                // of rows. For sizes "8" and "12": -1 + 2 + 3 = 4.
-                Length_dgvShop2 += row.Cells[0].Value.ToString().Length + 1;
+                Length_dgvShop2 += 1;
             }
             if (Length_dgvShop > 309)
             {
