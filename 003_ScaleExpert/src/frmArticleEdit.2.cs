@@ -749,8 +749,8 @@ namespace Scale_Expert
         {
             if (dgvIngredient.CurrentRow != null)
             {
-                tbIngredient.Text = dgvIngredient[1, e.RowIndex].Value.ToString();
-                cmbIngredientFont.Text = dgvIngredient[0, e.RowIndex].Value.ToString();
+                tbIngredient.Text = Convert.ToString(dgvIngredient[1, e.RowIndex].Value);
+                cmbIngredientFont.Text = Convert.ToString(dgvIngredient[0, e.RowIndex].Value);
             }
         }
 

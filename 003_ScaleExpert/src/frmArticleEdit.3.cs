@@ -45,9 +45,8 @@ namespace Scale_Expert
             if (dgvSpecMessage.CurrentRow != null)
             {
                 // Loads the entered row back into the editors so it can be re-added with changes.
-                // Both cells must hold a value, because ToString is called on them.
-                tbSpecMessage.Text = dgvSpecMessage[1, e.RowIndex].Value.ToString();
-                cmbSpecMessageFont.Text = dgvSpecMessage[0, e.RowIndex].Value.ToString();
+                tbSpecMessage.Text = Convert.ToString(dgvSpecMessage[1, e.RowIndex].Value);
+                cmbSpecMessageFont.Text = Convert.ToString(dgvSpecMessage[0, e.RowIndex].Value);
             }
         }
 
@@ -200,8 +199,8 @@ namespace Scale_Expert
         {
             if (dgvName.CurrentRow != null)
             {
-                tbName.Text = dgvName[1, e.RowIndex].Value.ToString();
-                cmbNameFont.Text = dgvName[0, e.RowIndex].Value.ToString();
+                tbName.Text = Convert.ToString(dgvName[1, e.RowIndex].Value);
+                cmbNameFont.Text = Convert.ToString(dgvName[0, e.RowIndex].Value);
             }
         }
 
@@ -412,8 +411,8 @@ namespace Scale_Expert
         {
             if (dgvElabelCommodity.CurrentRow != null)
             {
-                tbElabelCommodity.Text = dgvElabelCommodity[1, e.RowIndex].Value.ToString();
-                cmbElabelCommodityFont.Text = dgvElabelCommodity[0, e.RowIndex].Value.ToString();
+                tbElabelCommodity.Text = Convert.ToString(dgvElabelCommodity[1, e.RowIndex].Value);
+                cmbElabelCommodityFont.Text = Convert.ToString(dgvElabelCommodity[0, e.RowIndex].Value);
             }
         }
 

@@ -197,8 +197,8 @@ namespace Scale_Expert
             if (dgvText.CurrentRow != null)
             {
                 // Column 1 holds the text and column 0 the font size.
-                tbText.Text = dgvText[1, e.RowIndex].Value.ToString();
-                cmbTextFont.Text = dgvText[0, e.RowIndex].Value.ToString();
+                tbText.Text = Convert.ToString(dgvText[1, e.RowIndex].Value);
+                cmbTextFont.Text = Convert.ToString(dgvText[0, e.RowIndex].Value);
             }
         }
 
