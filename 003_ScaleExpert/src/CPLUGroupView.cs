@@ -63,7 +63,7 @@ namespace Scale_Expert
                 {
                     return "Н/Д";
                 }
-                return _PGRow.NAME;
+                return _PGRow != null ? _PGRow.NAME : "[УДАЛЕНА]";
             }
         }
 
