@@ -113,8 +113,7 @@ namespace ScaleExpertCommon.ScaleTypes
             {
                 byteParam3[0] |= 0X04;
             }
-            // Bit 3 is always set because the department field is always written, as two zero
-            // bytes when there is no group.
+            // Bit 3 is always set because the barcode field is always written.
             byteParam3[0] |= 0X08;
             if (curPLUInfo.f_GroupPLU != null)
             {
@@ -246,13 +245,15 @@ namespace ScaleExpertCommon.ScaleTypes
             }
 
             //ОТДЕЛ
-            if (curPLU.f_Group != null)
+            if (curPLUInfo.f_GroupPLU != null)
             {
-                CConvertEx.IntToBcd(message, (Int64)curPLU.f_Group, index, 2);
+                if (curPLU.f_Group != null)
+                {
+                    CConvertEx.IntToBcd(message, (Int64)curPLU.f_Group, index, 2);
+                }
+                // The department field takes two bytes when its flag bit 4 is set.
+                index += 2;
             }
-            // The department field always takes two bytes, even when empty, to match the
-            // always-set flag bit 3.
-            index += 2;
 
             if (curPLUInfo.SaleByDate != null)
             {
