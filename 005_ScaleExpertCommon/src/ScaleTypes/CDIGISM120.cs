@@ -221,19 +221,20 @@ namespace ScaleExpertCommon.ScaleTypes
         {
             List<PrintFormat> formats = new List<PrintFormat>();
             List<PrintFormatField> formatFields = new List<PrintFormatField>();
-            foreach (var l in labelList.Where(l => l.Download == 1))
+            // Label flags are cleared only on the last scale and only after both uploads below
+            // succeed.
+            var labelsToSend = labelList.Where(l => l.Download == 1).ToList();
+            foreach (var l in labelsToSend)
             {
                 var label = DIGISM120LabelConverter.Convert(l);
                 formats.AddRange(label.formats);
                 formatFields.AddRange(label.fields);
-                // Label flags are cleared before either the format or the field file is uploaded.
-                l.Download = 0;
-                _scaleReference.UpdateLabel(l);
             }
             string formatCsv = CsvConvert.SerializeiEnumerableObject(formats);
             string formatFieldCsv = CsvConvert.SerializeiEnumerableObject(formatFields);
             var formatMemory = new System.IO.MemoryStream(GetCodedString(formatCsv));
             var formatFieldMemory = new System.IO.MemoryStream(GetCodedString(formatFieldCsv));
+            var uploadFailed = false;
             try
             {
                 if (formatMemory.Length > 0)
@@ -245,6 +246,7 @@ namespace ScaleExpertCommon.ScaleTypes
             catch (Exception e)
             {
                 errorMessage += ";\r\nLoad Print Format: " + e.Message;
+                uploadFailed = true;
             }
             try
             {
@@ -257,6 +259,16 @@ namespace ScaleExpertCommon.ScaleTypes
             catch (Exception e)
             {
                 errorMessage += ";\r\nLoad Print Format Fields: " + e.Message;
+                uploadFailed = true;
+            }
+
+            if (IsLastScale && !uploadFailed)
+            {
+                foreach (var l in labelsToSend)
+                {
+                    l.Download = 0;
+                    _scaleReference.UpdateLabel(l);
+                }
             }
         }
 
