@@ -33,14 +33,13 @@ namespace ScaleExpertCommon.BusinessEntities
         }
 
         /// <summary>
-        /// Returns null when no font is stored, so callers never see an empty string. Assigning
-        /// null makes the next read throw on Length.
+        /// Returns null when no font is stored, so callers never see an empty string.
         /// </summary>
         public string def_Font
         {
             get
             {
-                if (this._def_Font.Length > 0)
+                if (!string.IsNullOrEmpty(this._def_Font))
                     return this._def_Font;
 
                 return null;

@@ -257,14 +257,13 @@ namespace ScaleExpertCommon.BusinessEntities
             set { this._name = value; }
         }
         /// <summary>
-        /// Setter keeps null as is, unlike Name1–Name4, so assigning null makes the next read
-        /// throw.
+        /// Setter keeps null as is, unlike Name1–Name4; it reads back as null.
         /// </summary>
         public string SearchName
         {
             get
             {
-                if (this._searchName.Length > 0)
+                if (!string.IsNullOrEmpty(this._searchName))
                     return this._searchName;
 
                 return null;
@@ -449,14 +448,13 @@ namespace ScaleExpertCommon.BusinessEntities
         }
 
         /// <summary>
-        /// Setter keeps null as is, unlike the other font properties, so assigning null makes the
-        /// next read throw.
+        /// Setter keeps null as is, unlike the other font properties; it reads back as null.
         /// </summary>
         public string def_Font
         {
             get
             {
-                if (this._def_Font.Length > 0)
+                if (!string.IsNullOrEmpty(this._def_Font))
                     return this._def_Font;
 
                 return null;

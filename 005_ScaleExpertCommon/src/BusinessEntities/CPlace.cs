@@ -34,13 +34,13 @@ namespace ScaleExpertCommon.BusinessEntities
         }
         
         /// <summary>
-        /// Returns null for an empty font. Assigning null makes the next read throw on Length.
+        /// Returns null for an empty or null font.
         /// </summary>
         public string def_Font
         {
             get
             {
-                if (this._def_Font.Length > 0)
+                if (!string.IsNullOrEmpty(this._def_Font))
                     return this._def_Font;
 
                 return null;

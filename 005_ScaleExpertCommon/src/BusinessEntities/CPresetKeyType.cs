@@ -74,14 +74,14 @@ namespace ScaleExpertCommon.BusinessEntities
         }
 
         /// <summary>
-        /// Returns null for an empty description, so callers can write it back as a database null.
-        /// Setting null here makes the next get throw on Length.
+        /// Returns null for an empty or null description, so callers can write it back as a database
+        /// null.
         /// </summary>
         public string Description
         {
             get
             {
-                if (this._description.Length > 0)
+                if (!string.IsNullOrEmpty(this._description))
                 {
                     return this._description;
                 }

@@ -93,14 +93,14 @@ namespace ScaleExpertCommon.BusinessEntities
         }
 
         /// <summary>
-        /// An empty name is reported as null; setting null makes the getter throw on Length, and
-        /// the same holds for Property, PropertyEx and Description.
+        /// An empty or null name is reported as null, and the same holds for Property, PropertyEx
+        /// and Description.
         /// </summary>
         public string Name
         {
             get
             {
-                if (this._name.Length > 0)
+                if (!string.IsNullOrEmpty(this._name))
                 {
                     return this._name;
                 }
@@ -128,7 +128,7 @@ namespace ScaleExpertCommon.BusinessEntities
         {
             get
             {
-                if (this._property.Length > 0)
+                if (!string.IsNullOrEmpty(this._property))
                 {
                     return this._property;
                 }
@@ -144,7 +144,7 @@ namespace ScaleExpertCommon.BusinessEntities
         {
             get
             {
-                if (this._propertyEx.Length > 0)
+                if (!string.IsNullOrEmpty(this._propertyEx))
                 {
                     return this._propertyEx;
                 }
@@ -160,7 +160,7 @@ namespace ScaleExpertCommon.BusinessEntities
         {
             get
             {
-                if (this._description.Length > 0)
+                if (!string.IsNullOrEmpty(this._description))
                 {
                     return this._description;
                 }

@@ -50,13 +50,13 @@ namespace ScaleExpertCommon.BusinessEntities
         }
 
         /// <summary>
-        /// An empty font reads back as null; assigning null makes the next get throw.
+        /// An empty or null font reads back as null.
         /// </summary>
         public string def_Font
         {
             get
             {
-                if (this._def_Font.Length > 0)
+                if (!string.IsNullOrEmpty(this._def_Font))
                 {
                     return this._def_Font;
                 }

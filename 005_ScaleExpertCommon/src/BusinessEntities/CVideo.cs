@@ -63,13 +63,13 @@ namespace ScaleExpertCommon.BusinessEntities
         }
 
         /// <summary>
-        /// An empty path reads back as null; setting null makes the next get throw on Length.
+        /// An empty or null path reads back as null.
         /// </summary>
         public string Path
         {
             get
             {
-                if (this._path.Length > 0)
+                if (!string.IsNullOrEmpty(this._path))
                 {
                     return this._path;
                 }

@@ -130,15 +130,13 @@ namespace ScaleExpertCommon.ScaleTypes
 			{
 				// An empty stored name reads back as null, so callers must handle null even though
 				// the field starts as an empty string.
-				if (_name.Length > 0)
+				if (!string.IsNullOrEmpty(_name))
 				{
 					return _name;
 				}
 
 				return null;
 			}
-			// Assigning null makes the next get throw on Length, since only empty is mapped to
-			// null.
 			set => _name = value;
 		}
 
@@ -182,8 +180,8 @@ namespace ScaleExpertCommon.ScaleTypes
 		{
 			get
 			{
-				// Same rule as Name: empty reads as null, and setting null makes the getter throw.
-				if (_defProperty.Length > 0)
+				// Same rule as Name: empty or null reads as null.
+				if (!string.IsNullOrEmpty(_defProperty))
 				{
 					return _defProperty;
 				}
@@ -197,7 +195,7 @@ namespace ScaleExpertCommon.ScaleTypes
 		{
 			get
 			{
-				if (_defPropertyEx.Length > 0)
+				if (!string.IsNullOrEmpty(_defPropertyEx))
 				{
 					return _defPropertyEx;
 				}

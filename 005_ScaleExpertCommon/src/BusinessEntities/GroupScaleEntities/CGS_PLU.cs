@@ -325,31 +325,30 @@ namespace ScaleExpertCommon.BusinessEntities.GroupScaleEntities
 
         /// <summary>
         /// An empty font is reported as null, so callers never receive an empty string from this
-        /// getter. Setting null makes a later get throw, because the getter reads the field's
-        /// Length.
+        /// getter.
         /// </summary>
         public String Font
         {
             set { _font = value; }
-            get { if (_font.Length > 0) return _font; else return null; }
+            get { if (!string.IsNullOrEmpty(_font)) return _font; else return null; }
         }
         
         /// <summary>
-        /// The same empty-to-null rule and the same null-setter hazard as Font.
+        /// The same empty-to-null rule as Font.
         /// </summary>
         public String IngredientFont
         {
             set { _ingredientFont = value; }
-            get { if (_ingredientFont.Length > 0) return _ingredientFont; else return null; }
+            get { if (!string.IsNullOrEmpty(_ingredientFont)) return _ingredientFont; else return null; }
         }
 
         /// <summary>
-        /// The same empty-to-null rule and the same null-setter hazard as Font.
+        /// The same empty-to-null rule as Font.
         /// </summary>
         public String SpecMessageFont
         {
             set { _specMessageFont = value; }
-            get { if (_specMessageFont.Length > 0) return _specMessageFont; else return null; }
+            get { if (!string.IsNullOrEmpty(_specMessageFont)) return _specMessageFont; else return null; }
         }
 
         public Nullable<Int32> QuanSymbol

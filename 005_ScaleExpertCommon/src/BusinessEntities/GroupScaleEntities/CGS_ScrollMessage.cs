@@ -64,12 +64,12 @@ namespace ScaleExpertCommon.BusinessEntities.GroupScaleEntities
         }
 
         /// <summary>
-        /// Empty is reported as null. Setting null makes a later get throw.
+        /// Empty or null is reported as null.
         /// </summary>
         public String Font
         {
             set { _font = value; }
-            get { if (_font.Length > 0) return _font; else return null; }
+            get { if (!string.IsNullOrEmpty(_font)) return _font; else return null; }
         }
 
         public Nullable<Int32> Download
