@@ -53,10 +53,10 @@ namespace ScaleExpertCommon.BusinessEntities
                     break;
                 }
                 _period[i] = (int?)row[i * 5 + 3];
-                _scrollPeriod[i] = (int?)row[i * 5 + 3 + 1];
-                _delta[i] = (int?)row[i * 5 + 3 + 2];
-                _fileName[i] = (string)row[i * 5 + 3 + 3];
-                _f_HTML[i] = (int?)row[i * 5 + 3 + 4];
+                _scrollPeriod[i] = row.IsNull(i * 5 + 3 + 1) ? null : (int?)row[i * 5 + 3 + 1];
+                _delta[i] = row.IsNull(i * 5 + 3 + 2) ? null : (int?)row[i * 5 + 3 + 2];
+                _fileName[i] = row.IsNull(i * 5 + 3 + 3) ? null : (string)row[i * 5 + 3 + 3];
+                _f_HTML[i] = row.IsNull(i * 5 + 3 + 4) ? null : (int?)row[i * 5 + 3 + 4];
             }
             if (!row.IsDOWNLOADNull())
             {
