@@ -11,7 +11,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 16: the article editor frmArticleEdit (Check, PrepareForm, SetArticle). Needs an X display (DISPLAY).
+    /// <summary>The article editor frmArticleEdit (Check, PrepareForm, SetArticle). Needs an X display (DISPLAY).
     /// It sets the client's static references, so it runs apart from the tests that use them.</summary>
     [Collection("db")]
     public class ArticleEditTests

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 14: the client's start (frmMain.LogOn), its log-on and the default administrator. Needs an X display (DISPLAY).</summary>
+    /// <summary>The client's start (frmMain.LogOn), its log-on and the default administrator. Needs an X display (DISPLAY).</summary>
     [Collection("db")]
     public class ClientStartTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 7: the scale protocol's BCD packing and the SM120/RM5800 CSV files.</summary>
+    /// <summary>The scale protocol's BCD packing and the SM120/RM5800 CSV files.</summary>
     public class CommonTests
     {
         [Fact]

@@ -32,7 +32,7 @@ namespace ScaleExpert.Tests
         static int NewPLU(CPLUReference plus, string ean) =>
             plus.InsertPLU(new CPLU { Name = U("Товар"), Price = 12.5m, EANCode = ean, Weighed = 1 }, Fail);
 
-        // Issue 4: users, group scales, PLUs and the PLU edit lock
+        // Users, group scales, PLUs and the PLU edit lock
 
         [Fact]
         public void UserAndGroupScaleComeBackFromAFreshLoad()
@@ -100,7 +100,7 @@ namespace ScaleExpert.Tests
             }
         }
 
-        // Issue 5: a reference directory and its group-scale links
+        // A reference directory and its group-scale links
 
         [Fact]
         public void ShopInsertedRenamedAndDeleted()
@@ -193,7 +193,7 @@ namespace ScaleExpert.Tests
             }
         }
 
-        // Issue 6: load reports, preset keys, import codes
+        // Load reports, preset keys, import codes
 
         [Fact]
         public void LoadReportsAreSelectedByDateRangeAndStatus()

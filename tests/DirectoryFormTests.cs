@@ -12,7 +12,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 18: a reference directory's list and edit forms (clerks) through CClerkReference. Needs an X display (DISPLAY).</summary>
+    /// <summary>A reference directory's list and edit forms (clerks) through CClerkReference. Needs an X display (DISPLAY).</summary>
     [Collection("db")]
     public class DirectoryFormTests
     {

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issues 8, 9, 10: group scales loaded as the server loads them, into the stand-in scales.</summary>
+    /// <summary>Group scales loaded as the server loads them, into the stand-in scales.</summary>
     [Collection("db")]
     public class DriverTests : IDisposable
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 17: a group scale's PLUs chosen in frmSelectPLU and its load from frameScaleGroup, against the
+    /// <summary>A group scale's PLUs chosen in frmSelectPLU and its load from frameScaleGroup, against the
     /// server started in-process (ServerFixture: one per process, so these share ServerCommandTests' class) and its
     /// stand-in SM300. Needs an X display (DISPLAY).</summary>
     public partial class ServerCommandTests

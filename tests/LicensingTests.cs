@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 3: the scale licence check of the SM120/RM5800 drivers (LicenseHandler over FenleLio).</summary>
+    /// <summary>The scale licence check of the SM120/RM5800 drivers (LicenseHandler over FenleLio).</summary>
     public class LicensingTests
     {
         const string Number = "5;020000000005";

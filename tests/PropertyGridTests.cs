@@ -12,7 +12,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 15: the property grids' views (PropertySorter, FilterablePropertyBase) and the PropertyEx editors. Needs an X display (DISPLAY).</summary>
+    /// <summary>The property grids' views (PropertySorter, FilterablePropertyBase) and the PropertyEx editors. Needs an X display (DISPLAY).</summary>
     public class PropertyGridTests
     {
         // The scale's service data view as frmScaleData shows it: over a DIGI SM record of the scale, or over nothing.

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>The client's import from a Scale Expert v1 database (frmMain, SE1DataSet), issue 20. Needs an X display (DISPLAY).</summary>
+    /// <summary>The client's import from a Scale Expert v1 database (frmMain, SE1DataSet). Needs an X display (DISPLAY).</summary>
     [Collection("db")]
     public class SE1ImportTests
     {

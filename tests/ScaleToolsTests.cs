@@ -11,7 +11,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 19: the client's scale tools (specifications, date and time).</summary>
+    /// <summary>The client's scale tools (specifications, date and time).</summary>
     static class ScaleTools
     {
         public static object Field(object form, string name) => form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
@@ -71,7 +71,7 @@ namespace ScaleExpert.Tests
         }
     }
 
-    // Issue 19: the date/time form against the server that ServerFixture starts (one per process).
+    // The date/time form against the server that ServerFixture starts (one per process).
     public partial class ServerCommandTests
     {
         [Fact]

@@ -218,7 +218,7 @@ namespace ScaleExpert.Tests
         }
     }
 
-    /// <summary>Issue 11: the client's commands (003 CServerCommunication) against the started server.</summary>
+    /// <summary>The client's commands (003 CServerCommunication) against the started server.</summary>
     [Collection("db")]
     public partial class ServerCommandTests : IClassFixture<ServerFixture>
     {
@@ -267,7 +267,7 @@ namespace ScaleExpert.Tests
         }
     }
 
-    /// <summary>Issue 13: the server's import (CImport) of files and images, with automatic upload.</summary>
+    /// <summary>The server's import (CImport) of files and images, with automatic upload.</summary>
     [Collection("db")]
     public class ServerImportTests : IDisposable
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace ScaleExpert.Tests
 {
-    /// <summary>Issue 21: a user's rights and the client's log-on, local and through the domain's directory (stubs/ldap).</summary>
+    /// <summary>A user's rights and the client's log-on, local and through the domain's directory (stubs/ldap).</summary>
     [Collection("db")]
     public class UserTests : IDisposable
     {
