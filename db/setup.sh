@@ -30,5 +30,5 @@ grep -q '^ScaleExpertDB' /etc/firebird/3.0/databases.conf || echo "ScaleExpertDB
 if [ "$1" = "create" ]; then
     [ -f "$DBFILE" ] && echo "DROP DATABASE;" | isql-fb -q -user SYSDBA -password masterkey 127.0.0.1:ScaleExpertDB
     echo "CREATE DATABASE '127.0.0.1:ScaleExpertDB' USER 'SYSDBA' PASSWORD 'masterkey' DEFAULT CHARACTER SET UTF8;" | isql-fb -q
-    (cd "$ROOT/007_sendSQL/bin/Debug" && mono sendSQL.exe -f "$ROOT/db/ScaleExpertDB.sql")
+    (cd "$ROOT/sendSQL/bin/Debug" && mono sendSQL.exe -f "$ROOT/db/ScaleExpertDB.sql")
 fi

@@ -6,7 +6,7 @@ namespace ScaleExpert.Tests
     [Collection("db")]
     public class SendSqlTests
     {
-        static readonly string Exe = Repo.Path_("007_sendSQL", "bin", "Debug", "sendSQL.exe");
+        static readonly string Exe = Repo.Path_("sendSQL", "bin", "Debug", "sendSQL.exe");
 
         static string Run(int expected, params string[] args)
         {
