@@ -105,13 +105,12 @@ namespace Scale_Expert
 
             // The length counter starts at -1 so that only the separators between lines are counted,
             // not one after the last line. Example: lines of 100 and 105 characters give 100 + 1 +
-            // 105 = 206, the largest total accepted. The line counter starts at 0.
+            // 105 = 206, the largest total accepted. The line count is the grid's row count.
             int lengthAdvert = -1;
-            int countString = 0;
+            int countString = dgvAdvert.Rows.Count;
             foreach (DataGridViewRow dr in dgvAdvert.Rows)
             {
                 lengthAdvert += dr.Cells[1].Value.ToString().Length + 1;
-                countString += 1;
             }
             if (lengthAdvert > 206)
             {

@@ -90,13 +90,11 @@ namespace Scale_Expert {
                 return false;
             }
             // The length counter starts at -1 so that the +1 added per row counts only the separators
-            // between rows. Rows "abc" and "de" give -1+4+3 = 6 = 3+1+2. The row counter starts at 0.
+            // between rows. Rows "abc" and "de" give -1+4+3 = 6 = 3+1+2. The row count is the grid's.
             int StrSumIngrLen = -1;
-            int StrIngrCount = 0;
+            int StrIngrCount = dgvIngredient.Rows.Count;
             foreach (DataGridViewRow ROW in dgvIngredient.Rows) {
                 StrSumIngrLen = (StrSumIngrLen + (ROW.Cells[1].Value.ToString().Length + 1));
-                // This counts the rows.
-                StrIngrCount = (StrIngrCount + 1);
             }
             if (StrSumIngrLen > 1545) {
                 MessageBox.Show("Суммарная длина строк ингридиентов превышена = " + StrSumIngrLen, "Справочник ингредиентов", MessageBoxButtons.OK, MessageBoxIcon.Warning);

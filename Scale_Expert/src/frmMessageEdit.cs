@@ -117,11 +117,10 @@ namespace Scale_Expert
             }
             //Проверка длины сообщения
             int l = -1;
-            int l0 = 0;
+            int l0 = dgvSpecMessage.Rows.Count;//Количество строк
             foreach (DataGridViewRow r in dgvSpecMessage.Rows)
             {
                 l += r.Cells[1].Value.ToString().Length + 1;//Длина строки текста
-                l0 += 1;//Количество строк
             }
             if (l > 824)//Максимальная длина стоки сообщения
             {

@@ -126,14 +126,13 @@ namespace Scale_Expert
 			}
 			
 			// Starting at -1 and adding length + 1 per row counts one separator between rows. For
-			// example, texts "ab" and "cde" give -1 + 3 + 4 = 6. The row counter starts at 0.
+			// example, texts "ab" and "cde" give -1 + 3 + 4 = 6. The row count is the grid's.
 			var itmp1 = -1;
-			var itmp2 = 0;
+			var itmp2 = dgvPlace.Rows.Count;
 			
 			foreach (DataGridViewRow drv in dgvPlace.Rows)
 			{
 				itmp1 += drv.Cells[1].Value.ToString().Length + 1;
-				itmp2 += 1;
 			}
 			
 			if (itmp1 > 206)

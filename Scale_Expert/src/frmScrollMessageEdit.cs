@@ -113,12 +113,11 @@ namespace Scale_Expert
 			// The length counter starts at -1 so it counts one separator between lines rather than
 			// one after each line. For texts "ab" and "cde" this gives -1 + 3 + 4 = 6.
 			Int32 l = -1;
-			// This counts the lines.
-			Int32 l2 = 0;
+			// The line count is the grid's row count.
+			Int32 l2 = dgvScrollMessage.Rows.Count;
 			foreach (DataGridViewRow r in dgvScrollMessage.Rows)
 			{
 				l += r.Cells[1].Value.ToString().Length + 1;
-				l2 += 1;
 			}
 
 			if (l > 206)

@@ -110,13 +110,12 @@ namespace Scale_Expert
             }
 
             // The length sum starts at -1 so that each row's +1 counts one separator between rows.
-            // For texts "AB" and "CDE": -1 + 3 + 4 = 6, which is 2 + 1 + 3. The row count starts at 0.
+            // For texts "AB" and "CDE": -1 + 3 + 4 = 6, which is 2 + 1 + 3. The row count is the grid's.
             int Length_dgvShop = -1;
-            int Length_dgvShop2 = 0;
+            int Length_dgvShop2 = dgvShop.Rows.Count;
             foreach (DataGridViewRow row in dgvShop.Rows)
             {
                 Length_dgvShop += row.Cells[1].Value.ToString().Length + 1;
-                Length_dgvShop2 += 1;
             }
             if (Length_dgvShop > 309)
             {

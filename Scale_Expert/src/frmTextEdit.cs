@@ -99,13 +99,12 @@ namespace Scale_Expert
 
             // The length sum starts at -1 so that only the separators between lines count. The scale
             // holds 206 characters of text (the limit the download from scales reads). The row
-            // count starts at 0.
+            // count is the grid's.
             int Length_dgvText = -1;
-            int Length_dgvText2 = 0;
+            int Length_dgvText2 = dgvText.Rows.Count;
             foreach (DataGridViewRow row in dgvText.Rows)
             {
                 Length_dgvText += row.Cells[1].Value.ToString().Length + 1;
-                Length_dgvText2 += 1;
             }
             if (Length_dgvText > 206)
             {
