@@ -247,6 +247,12 @@ namespace ScaleExpert.Tests
         }
 
         [Fact]
+        public void AScaleDataReadComesBackAsADataSet()
+        {
+            Assert.NotNull(Scale_Expert.CServerCommunication.GetDataFromScale(server.Sm300, "|Shop"));
+        }
+
+        [Fact]
         public void UnknownGroupScaleAnswersAnErrorText()
         {
             Assert.StartsWith("Ошибка при загрузке группы весов -5", Scale_Expert.CServerCommunication.LoadGroupScale(-5, false));

@@ -17,7 +17,7 @@ namespace Scale_Expert
 {
 	public class CServerCommunication
 	{
-		static BinaryFormatter formatter = new BinaryFormatter(null, new StreamingContext(StreamingContextStates.CrossProcess | StreamingContextStates.CrossMachine));
+		static BinaryFormatter formatter = new BinaryFormatter(null, new StreamingContext(StreamingContextStates.CrossProcess | StreamingContextStates.CrossMachine)) { Binder = new ScaleDataSetBinder() };
 		static private byte[] buffer = new byte[2048];
 		static private  ManualResetEvent ConnectDone = new ManualResetEvent(false);
 		static private  ManualResetEvent SendDone = new ManualResetEvent(false);
@@ -116,7 +116,7 @@ namespace Scale_Expert
 					ReceiveDone.Set();
 				}
 			}
-				catch (NullReferenceException)
+				catch (Exception e) when (e is NullReferenceException || e is SerializationException)
 			{
 				theResponse = null;
 				ReceiveDone.Set();
@@ -741,6 +741,21 @@ namespace Scale_Expert
 			ConnectDone.Reset();
 			SendDone.Reset();
 			ReceiveDone.Reset();
+		}
+
+		/// <summary>
+		/// The server's reply may name only the types a ScaleDataSet is written with; any other type
+		/// throws SerializationException and the reply is dropped.
+		/// </summary>
+		class ScaleDataSetBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				foreach (Type type in new[] { typeof(ScaleDataSet), typeof(Version), typeof(System.Data.SerializationFormat) })
+					if (type.FullName == typeName)
+						return type;
+				throw new SerializationException("Недопустимый тип в ответе сервера: " + typeName);
+			}
 		}
     }
 
