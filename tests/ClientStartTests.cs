@@ -44,7 +44,9 @@ namespace ScaleExpert.Tests
                 {
                     // A program that starts: no user yet, the settings' database host (a stray user.config may hold none).
                     Globals.User = null;
-                    ((ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("Scale_Expert.Properties.Settings").GetProperty("Default").GetValue(null))["Server"] = "127.0.0.1";
+                    var settings = (ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("Scale_Expert.Properties.Settings").GetProperty("Default").GetValue(null);
+                    settings["Server"] = "127.0.0.1";
+                    settings["ScaleExpertDBConnectionString"] = Repo.ConnectionString + ";role=Admin"; // the login the program's App.config gives
                     using (var form = new frmMain())
                     using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                     {

@@ -76,6 +76,7 @@ namespace ScaleExpert.Tests
                             Globals.ScaleReference.InsertUser(new CUser { Name = "admin", Login = "admin", F_UserRole = 1 });
                             Globals.User = Globals.ScaleReference.GetUserByLogin("admin");
                             Globals.ScaleReference.Load(Globals.connection, Globals.User.UserID);
+                            Scale_Expert.Properties.Settings.Default["SE1DBConnectionString"] = "character set=NONE;user id=SYSDBA;password=masterkey"; // as the program's App.config gives it
                             timer.Tick += (s, e) => Answer(se1, messages);
                             timer.Start();
                             var item = (ToolStripMenuItem)typeof(frmMain).GetField("sE1DBImportToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

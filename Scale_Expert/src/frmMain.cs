@@ -230,14 +230,19 @@ namespace Scale_Expert
             
         }
 
+        /// <summary>
+        /// The database's connection string from the settings, on the server the settings name.
+        /// </summary>
+        private static string ConnectionString => new FbConnectionStringBuilder(Properties.Settings.Default.ScaleExpertDBConnectionString) { DataSource = Properties.Settings.Default.Server }.ConnectionString;
+
         private void TestConnection()
         {
             try
             {
-                FbConnection testConnection = new FbConnection("data source=" + Properties.Settings.Default.Server + ";initial catalog=ScaleExpertDB;user id=SYSDBA;password=masterkey;role=Admin");
+                FbConnection testConnection = new FbConnection(ConnectionString);
                 testConnection.Open();
                 testConnection.Dispose();
-                Globals.connection = new FbConnection("data source=" + Properties.Settings.Default.Server + ";initial catalog=ScaleExpertDB;user id=SYSDBA;password=masterkey;role=Admin");
+                Globals.connection = new FbConnection(ConnectionString);
             }
             catch (Exception)
             {
@@ -1021,7 +1026,7 @@ namespace Scale_Expert
                     Globals.connection.Dispose();
                     Globals.connection = null;
                     GC.Collect(0);
-                    Globals.connection = new FbConnection("data source=" + Scale_Expert.Properties.Settings.Default.Server + ";initial catalog=ScaleExpertDB;user id=SYSDBA;password=masterkey;role=Admin");
+                    Globals.connection = new FbConnection(ConnectionString);
                     Globals.connection.Open();
 
                     loadingScreen.Start("Обновление базы данных. Подождите");
@@ -1272,7 +1277,7 @@ namespace Scale_Expert
 
             if (MessageBox.Show("ВНИМАНИЕ! Вы собираетесь импортировать данные из базы данных Scale Expert v1.*.\r\nНастоятельно рекомендуется выполнять эту процедуру только на \"чистую\" базу данных Scale Expert 2.\r\nВсе данные в справочнике товаров, конфликтующие с импортируемыми, будут перезаписаны.\r\nВсе существующие группы весов с привязанными к ним данными будут удалены.\r\nНумерация данных в импортируемых группах весов может не совпадать с исходной.\r\nХотите продолжить?", Properties.Resources.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) return;
 
-            FbConnection cn = new FbConnection("character set=NONE;data source=localhost;initial catalog=\"" + filename + "\";user id=SYSDBA;password=masterkey;role=Admin");
+            FbConnection cn = new FbConnection(new FbConnectionStringBuilder(Properties.Settings.Default.SE1DBConnectionString) { DataSource = "localhost", Database = filename }.ConnectionString);
 
             // loading articles..
             #region Articles
