@@ -48,6 +48,29 @@ namespace ScaleExpert.Tests
         }
 
         [Fact]
+        public void ALabelTemplatesSummaryPackedTimeShowsInItsView()
+        {
+            var label = new CLabel { Data = System.Text.Encoding.ASCII.GetBytes("STATUS=1\r\nNAME\r\nWIDTH=58\r\nHEIGHT=40\r\nTOTALPACKEDTIME\r\n") };
+            object view = Activator.CreateInstance(typeof(frmScaleData).Assembly.GetType("Scale_Expert.CLabelView"), label);
+            Assert.Equal("Да", view.GetType().GetProperty("TotalPackedTime").GetValue(view));
+        }
+
+        [Fact]
+        public void AStatusByteClearsTheFlagsItsBitsLeaveOut()
+        {
+            var row = new ScaleDataSet().T_SCALEDATA_DIGISM.NewT_SCALEDATA_DIGISMRow();
+            foreach (DataColumn column in row.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(short)))
+                row[column] = (short)1;
+            row.F_SCALE = 1;
+            var data = new CScaleDataDIGISM(row, true);
+            data.SetScaleOperationBits(0x02);
+            data.SetScaleModelType(9);
+            Assert.False(data.SO_CasetteOpen);
+            Assert.True(data.SO_PaperEnd);
+            Assert.True(data.LastRetrievalSuccessfull);
+        }
+
+        [Fact]
         public void TheSm700PropertyExEditorSavesTheStringItWasGiven()
         {
             const string propertyEx = "lf=3;cp=1251;pn=2041;un=user;pw=secret;spec609=3;cb=1;";

@@ -835,9 +835,7 @@ namespace Scale_Expert
         {
             get
             {
-                // The token is searched exactly as written here. This row changes only if the
-                // template contains that exact spelling.
-                if (_dataString.Contains("TOTALPACEDTIME")) return "Да";
+                if (_dataString.Contains("TOTALPACKEDTIME")) return "Да";
                 else return "Нет";
             }
         }

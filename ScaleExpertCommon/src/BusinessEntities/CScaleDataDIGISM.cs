@@ -90,25 +90,29 @@ namespace ScaleExpertCommon.BusinessEntities
         }
 
         /// <summary>
-        /// The byte indexes the array directly; a value of 9 or more throws
-        /// IndexOutOfRangeException, after the success flag and date are already set.
+        /// The byte indexes the list of models; a byte past its end leaves ScaleModel unchanged.
         /// </summary>
         public void SetScaleModelType(byte scaleModelTypeByte)
         {
             this._lastRetrievalSuccessfull = 1;
             this._lastRetrievalDate = DateTime.Now;
-            this.ScaleModel = new string[] { "SM90 (TWB1600)", "SM90/SM500 (TWB215x)", "SM500 LCD", "SM90TS/SM500TS", "SM500TS LCD", "SM300", "SM500 V2", "SM500TS V2", "SM500 MK4" }[scaleModelTypeByte];
+            string[] models = new string[] { "SM90 (TWB1600)", "SM90/SM500 (TWB215x)", "SM500 LCD", "SM90TS/SM500TS", "SM500TS LCD", "SM300", "SM500 V2", "SM500TS V2", "SM500 MK4" };
+            if (scaleModelTypeByte < models.Length)
+            {
+                this.ScaleModel = models[scaleModelTypeByte];
+            }
         }
 
         /// <summary>
         /// Each bit sets its flag, from bit 0 for cassette open up to bit 7 for RAM test. (num |
         /// bit) == num holds only when that bit is set; for example 0x0A sets paper end and paper
-        /// jam. A clear bit never resets a flag that was already 1.
+        /// jam. A clear bit resets its flag to 0.
         /// </summary>
         public void SetScaleOperationBits(byte ScaleOperationByte)
         {
             this._lastRetrievalSuccessfull = 1;
             this._lastRetrievalDate = DateTime.Now;
+            this._sO_CasetteOpen = this._sO_PaperEnd = this._sO_ThermalHead = this._sO_PaperJam = this._sO_PeelSensorError = this._sO_LabelReceiptSwitch = this._sO_SpanSwitch = this._sO_Ramtest = 0;
             byte num = ScaleOperationByte;
             if ((num | 1) == num)
             {
