@@ -87,7 +87,7 @@ namespace ScaleExpert.Tests
         [Fact]
         public void ASearchByPluNumberInTheSelectedGroupListsThatArticle()
         {
-            int count = -1;
+            int count = -1, notANumber = -1;
             using (var con = Repo.Connection())
             {
                 var plus = new CPLUReference();
@@ -108,6 +108,8 @@ namespace ScaleExpert.Tests
                             ((ComboBox)ScaleTools.Field(f, "cbFilter")).SelectedIndex = 1;  // "Номер PLU"
                             ((TextBox)ScaleTools.Field(f, "tbFilter")).Text = plu.ToString();
                             count = ((BindingSource)typeof(frmArticleList).GetField("tPLUBindingSource", Any).GetValue(f)).Count;
+                            ((TextBox)ScaleTools.Field(f, "tbFilter")).Text = plu + "a";
+                            notANumber = ((BindingSource)typeof(frmArticleList).GetField("tPLUBindingSource", Any).GetValue(f)).Count;
                         }
                     });
                 }
@@ -119,6 +121,7 @@ namespace ScaleExpert.Tests
                 }
             }
             Assert.Equal(1, count);
+            Assert.Equal(0, notANumber);
         }
     }
 }

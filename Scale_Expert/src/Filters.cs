@@ -100,8 +100,9 @@ namespace Scale_Expert
             // Fragment search: input 460 gives EAN LIKE '%460%', matching any barcode that
             // contains it.
             this.Add(new CFilter("Штрих-код", "EAN LIKE '%{0}%'"));
-            // Exact match only: input 5 gives NUM = '5'.
-            this.Add(new CFilter("Номер PLU", "NUM = '{0}'"));
+            // Exact match only, compared as text: input 5 matches PLU 5, and input that is not a
+            // number matches nothing.
+            this.Add(new CFilter("Номер PLU", "Convert(NUM, 'System.String') = '{0}'"));
         }
 
     }

@@ -77,8 +77,8 @@ namespace Scale_Expert
             List<CFilter> filters = new List<CFilter>();
 
             filters.Add(new CFilter("Штрих-код", "EAN LIKE '%{0}%'"));
-            // Text goes in unquoted, so this pattern needs a number.
-            filters.Add(new CFilter("Номер PLU", "NUM = {0}"));
+            // Compared as text, so input that is not a number matches nothing.
+            filters.Add(new CFilter("Номер PLU", "Convert(NUM, 'System.String') = '{0}'"));
 
             this.cbFilter.DataSource = filters;
         }
