@@ -168,6 +168,7 @@ namespace Scale_Expert
 			else
 			{
 				Globals.LoadingData = false;
+				MessageBox.Show("Ошибка при установке даты/времени:\n" + theResponseString, Properties.Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 
 			// Release the socket.

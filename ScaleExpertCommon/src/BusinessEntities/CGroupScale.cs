@@ -445,7 +445,8 @@ namespace ScaleExpertCommon.BusinessEntities
             }
 
             ScaleType.SocketDevice = new CSocketDevice(scale.Property, ScaleType.GetPortNumber(scale.Property, scale.PropertyEx));
-            ScaleType.SetScaleDateTime(scale, dateTime);
+            if (!ScaleType.SetScaleDateTime(scale, dateTime))
+                throw new Exception("весы не приняли дату/время");
         }
 
         public void GetScaleTransactions(CScale scale)

@@ -90,9 +90,9 @@ namespace Scale_Expert.Forms
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-                
+                Globals.ShowErrorMessage(ex.Message);
             }
 
         }
