@@ -138,11 +138,12 @@ namespace ScaleExpertCommon.ScaleTypes
                     catch (Exception ex)
                     {
                         errorMessage += $@";{Environment.NewLine}Load PLU Image: Id {plu.PLUID} - {ex.Message}";
+                        continue;
                     }
                     
-                    // The picture flag is cleared inside the per-product loop, so it is written
-                    // again for each match. A picture used by no product or group is never marked
-                    // as sent.
+                    // The picture flag is cleared inside the per-product loop after an upload that
+                    // went through, so it is written again for each match. A picture used by no
+                    // product or group is never marked as sent.
                     if (IsLastScale)
                     {
                         img.Download = (int?)DownloadState.DonotDownload;
@@ -159,6 +160,7 @@ namespace ScaleExpertCommon.ScaleTypes
                     catch (Exception ex)
                     {
                         errorMessage += $@";{Environment.NewLine}Load Maingroup Image: Id {mg.GroupPLUID} - {ex.Message}";
+                        continue;
                     }
                     
                     if (IsLastScale)

@@ -497,7 +497,7 @@ namespace ScaleExpertCommon.ScaleTypes {
 
         /// <summary>
         /// The FTP upload runs first, and its error text goes to Error. The scale record is sent
-        /// whatever the upload result was, so the return code reflects only the scale's reply.
+        /// whatever the upload result was; a failed upload makes the return code -1.
         /// </summary>
         protected override int LoadImage(CGS_Image curImage, out string Error) {
             // GetImageByID is assumed to find the image; a null result throws on the Path access
@@ -548,7 +548,8 @@ namespace ScaleExpertCommon.ScaleTypes {
             } else {
                 switch (bt_recvbuf[0]) {
                     case 0x06:
-                        resultCode = 0;
+                        // A failed FTP upload fails the image even though the scale took its record.
+                        resultCode = Error == "" ? 0 : -1;
                         break;
                     case 0xE2:
                         resultCode = (int)LoadErrorCodes.ImagesFileNotFound;
@@ -1327,7 +1328,9 @@ namespace ScaleExpertCommon.ScaleTypes {
                     CConvertEx.IntToBcd(bt_recvbuf, i2++, 2, 4);
                     Write(bt_recvbuf, 6, errorCallback);
 
-                    Read(bt_recvbuf, errorCallback);
+                    if (Read(bt_recvbuf, errorCallback) == 0) {
+                        break;
+                    }
                     ptr = 0;
                     if (bt_recvbuf[ptr] == (byte)LoadErrorCodes.NotFound) {
                         break;
@@ -1397,8 +1400,9 @@ namespace ScaleExpertCommon.ScaleTypes {
             bt_sendbuf[ptr++] = 0x41;
             CConvertEx.IntToBcd(bt_sendbuf, curKey.KeyID, ptr, 4);
             ptr += 4;
-            // Body length 0x55 = 85: 4 link + 1 type + 1 reserved + 32 name + 2 + 2 + 32 name2 + 1
-            // + 4 image + 4 reserved, which gives 91 bytes with the header.
+            // Record length 0x55 = 85, counted like ptr - 2 in the other F1 frames: 4 number + 2
+            // length + 4 link + 1 type + 1 reserved + 32 name + 2 + 2 + 32 name2 + 1 + 4 image,
+            // which gives 87 bytes with the two command bytes.
             bt_sendbuf[7] = 0x55;
             ptr += 2;
 
@@ -1475,12 +1479,10 @@ namespace ScaleExpertCommon.ScaleTypes {
             ptr += 32;
             ptr++;
 
-            // IntToArray does not advance ptr here, so the 4 bytes added afterwards cover the
-            // image field. Without an image the frame is 4 bytes shorter than the declared length.
+            // IntToArray does not advance ptr, so the 4 bytes added afterwards cover the image
+            // field, with or without an image.
             if (curKey.f_Image != null) {
                 CConvertEx.IntToArray(bt_sendbuf, curKey.f_Image.Value, ptr);
-            } else {
-                ptr += 4;
             }
 
             ptr += 4;
