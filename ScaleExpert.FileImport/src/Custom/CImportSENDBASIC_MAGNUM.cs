@@ -336,9 +336,9 @@ namespace ScaleExpert.FileImport.Custom
                                 // For text and container updates, the delete flag follows the
                                 // product's current download state on this scale group: 3 means
                                 // deletion. With several scale groups, the last one that holds the
-                                // group decides. A missing GS_PLU row throws and aborts the
-                                // binding for all remaining groups.
-                                plu.DeleteFromImport = ScaleReference.GetGS_PLUByIDAndGroupScale(plu.PLUID, gsRow.NUM).Download == 3;
+                                // group decides; a group without a GS_PLU row for the product
+                                // counts as no deletion.
+                                plu.DeleteFromImport = ScaleReference.GetGS_PLUByIDAndGroupScale(plu.PLUID, gsRow.NUM)?.Download == 3;
                             }
                         }
                     }
