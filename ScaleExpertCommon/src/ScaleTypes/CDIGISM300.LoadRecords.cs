@@ -182,6 +182,8 @@ namespace ScaleExpertCommon.ScaleTypes
 			buffBlk[iLen++] = (byte) ConvertBarcodeFormat(curProd.def_BarcodeFormat.Value);
 			Config.convertedBarcodeFormat= ConvertBarcodeFormat(curProd.def_BarcodeFormat.Value);
 		}
+		else
+			Config.convertedBarcodeFormat = 0;
 		if (curProd.EAN != null)
 		{
 			CConvertEx.IntToBcd(buffBlk, FormatEAN(curProd.EAN, Config.convertedBarcodeFormat, curPLU.RightSideBarcode), iLen, 7);

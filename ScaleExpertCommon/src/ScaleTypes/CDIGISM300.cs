@@ -192,6 +192,8 @@ namespace ScaleExpertCommon.ScaleTypes
 				data[cur++] = (byte)ConvertBarcodeFormat((int)plu.def_BarcodeFormat);
 				CDIGISM300.Config.convertedBarcodeFormat = ConvertBarcodeFormat((int)plu.def_BarcodeFormat);
 			}
+			else
+				CDIGISM300.Config.convertedBarcodeFormat = 0;
 
 			//EAN
 			if (plu.EAN != null)

@@ -221,8 +221,7 @@ namespace ScaleExpertCommon.ScaleTypes
             {
                 message[index++] = (byte)ConvertBarcodeFormat((int)curPLU.BarcodeFormat);
                 // The converted format is stored in shared config because FormatEAN reads it just
-                // below; when neither format is set, the value left from an earlier product is
-                // used.
+                // below; when neither format is set, it goes back to 0.
                 CDIGISM700.Config.convertedBarcodeFormat = ConvertBarcodeFormat((int)curPLU.BarcodeFormat);
             }
             else if (curPLUInfo.def_BarcodeFormat != null)
@@ -230,6 +229,8 @@ namespace ScaleExpertCommon.ScaleTypes
                 message[index++] = (byte)ConvertBarcodeFormat((int)curPLUInfo.def_BarcodeFormat);
                 CDIGISM700.Config.convertedBarcodeFormat = ConvertBarcodeFormat((int)curPLUInfo.def_BarcodeFormat);
             }
+            else
+                CDIGISM700.Config.convertedBarcodeFormat = 0;
 
             if (curPLUInfo.EAN != null)
             {
