@@ -180,11 +180,12 @@ namespace ScaleExpert.Tests
             {
                 var r = ScaleRef(con);
                 string name = U("cp");
-                r.InsertCodePage(new CCodePage { Name = name, StrVal = new System.Collections.Generic.Dictionary<char, char>() });
-                r.UpdateCodePage();
-                int cp = r.GetCodePageIDByName(name);
+                int cp = r.InsertCodePage(new CCodePage { Name = name, StrVal = new System.Collections.Generic.Dictionary<char, char>() });
                 int gs = r.InsertGroupScale(new CGroupScale { Name = U("Группа"), f_ScaleType = 10, f_CodePage = cp, Download = 1 });
                 int scale = r.InsertScale(new CScale { Name = U("Весы"), f_GroupScale = gs, Property = "127.0.0.9" });
+                var renamed = r.GetScaleByID(scale);
+                renamed.Name = U("Весы");
+                Assert.Equal(scale, r.UpdateScale(renamed, scale));
                 Assert.Throws<FbException>(() => r.DeleteCodePage(r.GetCodePageByID(cp)));
                 r.DeleteGroupScale(gs);
                 r.UpdateScale();

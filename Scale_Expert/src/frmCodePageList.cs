@@ -54,8 +54,6 @@ namespace Scale_Expert
             if (m != null)
             {
                 Globals.ScaleReference.InsertCodePage(m);
-                // InsertCodePage looks the number up before the table is reloaded, so it is looked
-                // up again here.
                 Globals.ScaleReference.UpdateCodePage();
                 SetCurrentRecordByID(Globals.ScaleReference.GetCodePageIDByName(m.Name));
             }

@@ -2679,8 +2679,8 @@ namespace ScaleExpertCommon.References
         {
             t_Scale_adapter.Update(obj.ScaleID, obj.Name, obj.f_GroupScale, obj.Property, obj.PropertyEx, obj.Description, obj.f_PresetKeyType, obj.Download,
                                    obj.ClearBeforeDownload, OriginalID);
-            // Returns the id by name after the update. The local T_SCALE is not refreshed here, so
-            // a renamed scale is matched on its old local name and may give 0.
+            // Returns the id by name after the table is refreshed.
+            UpdateScale();
             return GetScaleIDByName(obj.Name);
         }
 
@@ -3164,6 +3164,7 @@ namespace ScaleExpertCommon.References
         public int InsertBarcodeType(CBarcodeType obj)
         {
             t_BarcodeType_adapter.Insert(obj.Name, obj.f_ScaleType);
+            t_BarcodeType_adapter.Fill(DataSet.T_BARCODETYPE);
             return GetBarcodeTypeIDByName(obj.Name);
         }
 
@@ -3224,6 +3225,7 @@ namespace ScaleExpertCommon.References
         public int InsertColorType(CColorType obj)
         {
             t_ColorType_adapter.Insert(obj.Name, obj.f_ScaleType, obj.RGB);
+            t_ColorType_adapter.Fill(DataSet.T_COLORTYPE);
             return GetColorTypeIDByName(obj.Name);
         }
 
@@ -3283,6 +3285,7 @@ namespace ScaleExpertCommon.References
         public int InsertFontType(CFontType obj)
         {
             t_FontType_adapter.Insert(obj.Name, obj.f_ScaleType);
+            t_FontType_adapter.Fill(DataSet.T_FONTTYPE);
             return GetFontTypeIDByName(obj.Name);
         }
 
@@ -3360,6 +3363,7 @@ namespace ScaleExpertCommon.References
         public int InsertFunctionType(CFunctionType obj)
         {
             t_FunctionType_adapter.Insert(obj.Name, obj.f_ScaleType);
+            t_FunctionType_adapter.Fill(DataSet.T_FUNCTIONTYPE);
             return GetFunctionTypeIDByName(obj.Name);
         }
 
@@ -3422,6 +3426,7 @@ namespace ScaleExpertCommon.References
         public int InsertPresetKeyType(CPresetKeyType obj)
         {
             t_PresetKeyType_adapter.Insert(obj.Name, obj.f_ScaleType, obj.Description, obj.Width, obj.Height, obj.NumberingType);
+            t_PresetKeyType_adapter.Fill(DataSet.T_PRESETKEYTYPE);
             return GetPresetKeyTypeIDByName(obj.Name);
         }
 
@@ -3485,13 +3490,14 @@ namespace ScaleExpertCommon.References
         public int InsertCodePage(CCodePage obj)
         {
             t_CodePage_adapter.Insert(obj.Name, StringValue(obj.StrVal));
+            UpdateCodePage();
             return GetCodePageIDByName(obj.Name);
         }
 
         public int InsertCodePageWithID(CCodePage obj)
         {
             t_CodePage_adapter.InsertWithID(obj.CodePageID, obj.Name, StringValue(obj.StrVal));
-            // The id is returned by name lookup in the local table, which is not refreshed here.
+            UpdateCodePage();
             return GetCodePageIDByName(obj.Name);
         }
 
