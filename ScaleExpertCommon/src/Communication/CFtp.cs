@@ -205,6 +205,8 @@ namespace ScaleExpertCommon.Communication
                     throw crossException;
                 }
 
+				// The greeting is read first, so the reply to USER is not taken for it.
+				ReadFtpState();
 				Authorize(NeedPass);
 			}
 			catch (Exception e)
@@ -343,8 +345,10 @@ namespace ScaleExpertCommon.Communication
 		{
 			try
 			{
-                // The fixed 1 s pause gives the server time to reply before the non-blocking read.
+                // The fixed 1 s pause gives the server time to reply before the non-blocking read;
+                // a reply still not there is waited for up to the receive timeout.
                 Thread.Sleep(1000);
+                sock.Poll(sock.ReceiveTimeout * 1000, SelectMode.SelectRead);
                 var idiot = ReadFtp_();
 				var lines = idiot.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
 
