@@ -107,7 +107,6 @@ namespace Scale_Expert
                 if (frmScaleEdit.Edit(EditScale)) // Кликнули ОК
                 {
                     ScaleReference.UpdateScale(EditScale, oldId);
-                    ScaleReference.UpdateScale();
                     SetCurrentRecordByID(EditScale.ScaleID);
                 }
             }

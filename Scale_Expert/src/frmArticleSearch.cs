@@ -74,13 +74,8 @@ namespace Scale_Expert
 
         private void initFilters()
         {
-            List<CFilter> filters = new List<CFilter>();
-
-            filters.Add(new CFilter("Штрих-код", "EAN LIKE '%{0}%'"));
-            // Compared as text, so input that is not a number matches nothing.
-            filters.Add(new CFilter("Номер PLU", "Convert(NUM, 'System.String') = '{0}'"));
-
-            this.cbFilter.DataSource = filters;
+            // The same barcode and PLU-number filters as the article list.
+            this.cbFilter.DataSource = new CPLUFilters().List;
         }
 
         private void tbFilter_TextChanged(object sender, EventArgs e)

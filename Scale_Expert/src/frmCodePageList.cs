@@ -53,9 +53,7 @@ namespace Scale_Expert
             CCodePage m = frmCodePageEdit.AddCodePage();
             if (m != null)
             {
-                Globals.ScaleReference.InsertCodePage(m);
-                Globals.ScaleReference.UpdateCodePage();
-                SetCurrentRecordByID(Globals.ScaleReference.GetCodePageIDByName(m.Name));
+                SetCurrentRecordByID(Globals.ScaleReference.InsertCodePage(m));
             }
             SetButtons();
         }
